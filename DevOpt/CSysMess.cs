@@ -1,0 +1,4 @@
+namespace DevOpt
+{
+    public static class CSysMess { }
+}

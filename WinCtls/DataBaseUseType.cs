@@ -1,0 +1,7 @@
+namespace WinCtls
+{
+    public enum DataBaseUseType
+    {
+        DC_DB_USE_ACCESS
+    }
+}
