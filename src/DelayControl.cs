@@ -113,8 +113,8 @@ namespace AppClient
                 upText_in.Value = AppCommon.MsToOther(_value,"in");
             }
         }
-        private Byte _bypass = 0;
-        public Byte Bypass
+        private uint _bypass = 0;
+        public uint Bypass
         {
             get
             {
@@ -231,7 +231,7 @@ namespace AppClient
         private void btn_Bypass_Click(object sender, EventArgs e)
         {
             // A click turns any value other than 1 into 1, and 1 into 0.
-            Byte val = _bypass == 1 ? (Byte)0 : (Byte)1;
+            uint val = _bypass == 1 ? 0u : 1u;
             Bypass = val;
             if (BypassClick == null)
                 return;

@@ -1,0 +1,10 @@
+using System;
+
+namespace DevOpt
+{
+    [Serializable]
+    public class DspVuItem : DevItem
+    {
+        public ProDspVu DspVu;
+    }
+}

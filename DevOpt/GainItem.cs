@@ -1,0 +1,10 @@
+using System;
+
+namespace DevOpt
+{
+    [Serializable]
+    public class GainItem : DevItem
+    {
+        public ProGain Gain;
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace DevOpt
+{
+    [Serializable]
+    public class MixerItem : DevItem
+    {
+        public ProMixer Mixer;
+    }
+}

@@ -1,0 +1,25 @@
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+
+namespace DevOpt
+{
+    public static class ObjHelper
+    {
+        public static byte[] SerializeObject(object obj)
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                new BinaryFormatter().Serialize(ms, obj);
+                return ms.ToArray();
+            }
+        }
+
+        public static object DeserializeObject(byte[] data)
+        {
+            using (MemoryStream ms = new MemoryStream(data))
+            {
+                return new BinaryFormatter().Deserialize(ms);
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace DevOpt
+{
+    /// <summary>
+    /// Payload of one parameter frame; the fields go on the wire in this order.
+    /// </summary>
+    [Serializable]
+    public struct ProBypass
+    {
+        public uint BpValue;
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace DevOpt
+{
+    /// <summary>
+    /// Payload of one parameter frame; the fields go on the wire in this order.
+    /// </summary>
+    [Serializable]
+    public struct ProPeakDrc
+    {
+        public float Thrd;
+        public uint Release;
+    }
+}

@@ -1,0 +1,10 @@
+namespace WinCtls
+{
+    /// <summary>
+    /// Mouse state of a drawn item.
+    /// </summary>
+    public enum ControlState
+    {
+        Normal
+    }
+}

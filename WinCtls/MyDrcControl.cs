@@ -1,0 +1,600 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace WinCtls
+{
+    /// <summary>
+    /// A dynamics fader (limiter, noise gate): a title box, the threshold fader and box, the
+    /// release box and, where their Show flags say, attack, hold, knee and ratio boxes, and a
+    /// bypass button. A user edit of any of them raises ValueChanged; the bypass button
+    /// toggles IsByPass, then raises ByPassButtonClick.
+    /// </summary>
+    public class MyDrcControl : UserControl
+    {
+        public enum TickMode
+        {
+            Step
+        }
+
+        public enum TitleMode
+        {
+            Direct
+        }
+
+        private const int TitleHeight = 22;
+        private const int BoxHeight = 24;
+        private const int CaptionHeight = 14;
+        private const int ButtonHeight = 24;
+
+        #region 字段
+
+        private readonly MyUpDownText _thrd;
+        private readonly FaderTrack _fader;
+        private readonly MyUpDownText _attack;
+        private readonly MyUpDownText _hold;
+        private readonly MyUpDownText _release;
+        private readonly MyUpDownText _knee;
+        private readonly MyUpDownText _ratio;
+        private readonly MyBaseButton _btnBypass;
+
+        private bool _showAttack;
+        private bool _showHold;
+        private bool _showKnee;
+        private bool _showRatio;
+        private bool _activity;
+        private bool _isByPass;
+        private bool _buttonImage;
+        private bool _showBtnBorder = true;
+        private Color _buttonColor = Color.FromArgb(128, 208, 255);
+        private Color _textColor = Color.FromArgb(126, 126, 126);
+        private Color _titleBoxColor = Color.FromArgb(128, 208, 255);
+        private Font _textFont = new Font(SystemFonts.DefaultFont.FontFamily, 9.5f, FontStyle.Bold);
+        private int _channelId;
+        private int _modAddr;
+        private int _tickFrequency = 10;
+        private int _tickStep = 1;
+        private int _upDownTextWith = 70;
+        private string _channelName = "";
+        private object _controlIndex;
+        private object _fixValues;
+        private TickStyle _tickStyle = TickStyle.None;
+        private TickMode _tickType;
+        private TitleMode _titleType;
+
+        #endregion
+
+        public MyDrcControl()
+        {
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
+                | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+
+            _thrd = NewBox("txt_Thrd", "dB", 1, -20, 22);
+            _attack = NewBox("txt_Attack", "ms", 0, 1, 1000);
+            _hold = NewBox("txt_Hold", "ms", 0, 0, 1000);
+            _release = NewBox("txt_Release", "ms", 0, 1, 1000);
+            _knee = NewBox("txt_Knee", "dB", 0, 0, 30);
+            _ratio = NewBox("txt_Ratio", "", 1, 1, 100);
+            ShowBoxes();
+
+            _fader = new FaderTrack();
+            _fader.Name = "tb_Thrd";
+            _fader.MinValue = -20;
+            _fader.MaxValue = 22;
+            _fader.ValueChanged += new EventHandler(fader_ValueChanged);
+            Controls.Add(_fader);
+
+            _btnBypass = new MyBaseButton();
+            _btnBypass.Name = "btn_Bypass";
+            _btnBypass.Text = "BYPASS";
+            _btnBypass.TabStop = false;
+            _btnBypass.BaseColor = _buttonColor;
+            _btnBypass.Click += new EventHandler(btnBypass_Click);
+            Controls.Add(_btnBypass);
+
+            Size = new Size(96, 355);
+        }
+
+        private MyUpDownText NewBox(string name, string unit, int places, float min, float max)
+        {
+            MyUpDownText box = new MyUpDownText();
+            box.Name = name;
+            box.Unit = unit;
+            box.Places = places;
+            box.MinValue = min;
+            box.MaxValue = max;
+            box.TextAlign = HorizontalAlignment.Center;
+            box.ValueChanged += new EventHandler(box_ValueChanged);
+            Controls.Add(box);
+            return box;
+        }
+
+        #region 门限
+
+        [Category("附加属性"), Description("门限值")]
+        public float ThrdValue
+        {
+            get { return _thrd.Value; }
+            set
+            {
+                _thrd.Value = value;
+                _fader.Value = value;
+            }
+        }
+
+        public float ThrdMaxValue
+        {
+            get { return _thrd.MaxValue; }
+            set
+            {
+                _thrd.MaxValue = value;
+                _fader.MaxValue = value;
+            }
+        }
+
+        public float ThrdMinValue
+        {
+            get { return _thrd.MinValue; }
+            set
+            {
+                _thrd.MinValue = value;
+                _fader.MinValue = value;
+            }
+        }
+
+        [Category("附加属性"), Description("步进值")]
+        public float SmallChange
+        {
+            get { return _fader.SmallChange; }
+            set
+            {
+                _fader.SmallChange = value;
+                _thrd.Increment = value;
+            }
+        }
+
+        #endregion
+
+        #region 启动、保持、释放、拐点、比率
+
+        public uint AttackValue
+        {
+            get { return (uint)_attack.Value; }
+            set { _attack.Value = value; }
+        }
+
+        public uint AttackMaxValue
+        {
+            get { return (uint)_attack.MaxValue; }
+            set { _attack.MaxValue = value; }
+        }
+
+        public uint AttackMinValue
+        {
+            get { return (uint)_attack.MinValue; }
+            set { _attack.MinValue = value; }
+        }
+
+        public uint HoldValue
+        {
+            get { return (uint)_hold.Value; }
+            set { _hold.Value = value; }
+        }
+
+        public uint HoldMaxValue
+        {
+            get { return (uint)_hold.MaxValue; }
+            set { _hold.MaxValue = value; }
+        }
+
+        public uint HoldMinValue
+        {
+            get { return (uint)_hold.MinValue; }
+            set { _hold.MinValue = value; }
+        }
+
+        public uint ReleaseValue
+        {
+            get { return (uint)_release.Value; }
+            set { _release.Value = value; }
+        }
+
+        public uint ReleaseMaxValue
+        {
+            get { return (uint)_release.MaxValue; }
+            set { _release.MaxValue = value; }
+        }
+
+        public uint ReleaseMinValue
+        {
+            get { return (uint)_release.MinValue; }
+            set { _release.MinValue = value; }
+        }
+
+        public uint KneeValue
+        {
+            get { return (uint)_knee.Value; }
+            set { _knee.Value = value; }
+        }
+
+        public uint KneeMaxValue
+        {
+            get { return (uint)_knee.MaxValue; }
+            set { _knee.MaxValue = value; }
+        }
+
+        public uint KneeMinValue
+        {
+            get { return (uint)_knee.MinValue; }
+            set { _knee.MinValue = value; }
+        }
+
+        public float RatioValue
+        {
+            get { return _ratio.Value; }
+            set { _ratio.Value = value; }
+        }
+
+        public float RatioMaxValue
+        {
+            get { return _ratio.MaxValue; }
+            set { _ratio.MaxValue = value; }
+        }
+
+        public float RatioMinValue
+        {
+            get { return _ratio.MinValue; }
+            set { _ratio.MinValue = value; }
+        }
+
+        public bool ShowAttack
+        {
+            get { return _showAttack; }
+            set
+            {
+                _showAttack = value;
+                ShowBoxes();
+            }
+        }
+
+        public bool ShowHold
+        {
+            get { return _showHold; }
+            set
+            {
+                _showHold = value;
+                ShowBoxes();
+            }
+        }
+
+        public bool ShowKnee
+        {
+            get { return _showKnee; }
+            set
+            {
+                _showKnee = value;
+                ShowBoxes();
+            }
+        }
+
+        public bool ShowRatio
+        {
+            get { return _showRatio; }
+            set
+            {
+                _showRatio = value;
+                ShowBoxes();
+            }
+        }
+
+        private void ShowBoxes()
+        {
+            _attack.Visible = _showAttack;
+            _hold.Visible = _showHold;
+            _knee.Visible = _showKnee;
+            _ratio.Visible = _showRatio;
+            PerformLayout();
+            Invalidate(false);
+        }
+
+        #endregion
+
+        #region 旁通与外观
+
+        [Category("附加属性"), Description("指示当前是否ByPass模式")]
+        public bool IsByPass
+        {
+            get { return _isByPass; }
+            set
+            {
+                _isByPass = value;
+                _btnBypass.BaseColor = value ? Color.Red : _buttonColor;
+            }
+        }
+
+        [Category("附加属性"), Description("是否为当前编辑的通道")]
+        public bool Activity
+        {
+            get { return _activity; }
+            set
+            {
+                _activity = value;
+                Invalidate(false);
+            }
+        }
+
+        public string ChannelName
+        {
+            get { return _channelName; }
+            set
+            {
+                _channelName = value ?? "";
+                Invalidate(false);
+            }
+        }
+
+        public Color TextColor
+        {
+            get { return _textColor; }
+            set
+            {
+                _textColor = value;
+                Invalidate(false);
+            }
+        }
+
+        public Font TextFont
+        {
+            get { return _textFont; }
+            set
+            {
+                _textFont = value;
+                Invalidate(false);
+            }
+        }
+
+        public Color TitleBoxColor
+        {
+            get { return _titleBoxColor; }
+            set
+            {
+                _titleBoxColor = value;
+                Invalidate(false);
+            }
+        }
+
+        public Color TrackBarColor
+        {
+            get { return _fader.TrackColor; }
+            set { _fader.TrackColor = value; }
+        }
+
+        public Color TrackBarBackColor
+        {
+            get { return _fader.TrackBackColor; }
+            set { _fader.TrackBackColor = value; }
+        }
+
+        public Color ButtonColor
+        {
+            get { return _buttonColor; }
+            set
+            {
+                _buttonColor = value;
+                _fader.ThumbColor = value;
+                IsByPass = _isByPass;
+            }
+        }
+
+        public Color ButtonFontColor
+        {
+            get { return _btnBypass.ForeColor; }
+            set { _btnBypass.ForeColor = value; }
+        }
+
+        public Font ButtonFont
+        {
+            get { return _btnBypass.Font; }
+            set { _btnBypass.Font = value; }
+        }
+
+        public int UpDownTextWith
+        {
+            get { return _upDownTextWith; }
+            set
+            {
+                _upDownTextWith = value;
+                PerformLayout();
+            }
+        }
+
+        public bool ButttonImage
+        {
+            get { return _buttonImage; }
+            set { _buttonImage = value; }
+        }
+
+        public bool ShowBtnBorder
+        {
+            get { return _showBtnBorder; }
+            set { _showBtnBorder = value; }
+        }
+
+        public TickStyle TickStyle
+        {
+            get { return _tickStyle; }
+            set { _tickStyle = value; }
+        }
+
+        public TickMode TickType
+        {
+            get { return _tickType; }
+            set { _tickType = value; }
+        }
+
+        public TitleMode TitleType
+        {
+            get { return _titleType; }
+            set { _titleType = value; }
+        }
+
+        public int TickFrequency
+        {
+            get { return _tickFrequency; }
+            set { _tickFrequency = value; }
+        }
+
+        public int TickStep
+        {
+            get { return _tickStep; }
+            set { _tickStep = value; }
+        }
+
+        public int ChannelId
+        {
+            get { return _channelId; }
+            set { _channelId = value; }
+        }
+
+        public int ModAddr
+        {
+            get { return _modAddr; }
+            set { _modAddr = value; }
+        }
+
+        public object ControlIndex
+        {
+            get { return _controlIndex; }
+            set { _controlIndex = value; }
+        }
+
+        public object FixValues
+        {
+            get { return _fixValues; }
+            set { _fixValues = value; }
+        }
+
+        #endregion
+
+        #region 事件
+
+        [Category("附加属性"), Description("用户修改参数时触发")]
+        public event EventHandler ValueChanged;
+
+        [Category("附加属性"), Description("ByPass按钮事件")]
+        public event EventHandler ByPassButtonClick;
+
+        private void box_ValueChanged(object sender, EventArgs e)
+        {
+            if (sender == _thrd)
+                _fader.Value = _thrd.Value;
+            if (ValueChanged != null)
+                ValueChanged(this, e);
+        }
+
+        private void fader_ValueChanged(object sender, EventArgs e)
+        {
+            _thrd.Value = _fader.Value;
+            if (ValueChanged != null)
+                ValueChanged(this, e);
+        }
+
+        private void btnBypass_Click(object sender, EventArgs e)
+        {
+            IsByPass = !_isByPass;
+            if (ByPassButtonClick != null)
+                ByPassButtonClick(this, e);
+        }
+
+        #endregion
+
+        #region 布局与绘制
+
+        /// <summary>
+        /// The shown parameter boxes from top to bottom, each under its caption.
+        /// </summary>
+        private List<MyUpDownText> ParamBoxes()
+        {
+            List<MyUpDownText> boxes = new List<MyUpDownText>();
+            if (_showAttack)
+                boxes.Add(_attack);
+            if (_showHold)
+                boxes.Add(_hold);
+            boxes.Add(_release);
+            if (_showKnee)
+                boxes.Add(_knee);
+            if (_showRatio)
+                boxes.Add(_ratio);
+            return boxes;
+        }
+
+        private static string Caption(MyUpDownText box)
+        {
+            return box.Name.Substring(4);
+        }
+
+        /// <summary>
+        /// Title on top, the threshold fader under it, then the threshold box, the shown
+        /// parameter boxes under their captions and the bypass button at the bottom.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            if (_btnBypass == null)
+                return;
+            int w = ClientSize.Width;
+            int h = ClientSize.Height;
+            int boxWidth = Math.Min(_upDownTextWith, w - 8);
+            int left = (w - boxWidth) / 2;
+
+            int y = h - ButtonHeight - 4;
+            _btnBypass.SetBounds(left, y, boxWidth, ButtonHeight);
+            List<MyUpDownText> boxes = ParamBoxes();
+            for (int i = boxes.Count - 1; i >= 0; i--)
+            {
+                y -= BoxHeight + 4;
+                boxes[i].SetBounds(left, y, boxWidth, BoxHeight);
+                y -= CaptionHeight;
+            }
+            y -= BoxHeight + 4;
+            _thrd.SetBounds(left, y, boxWidth, BoxHeight);
+
+            int faderTop = TitleHeight + 6;
+            _fader.SetBounds(4, faderTop, w - 8, Math.Max(20, y - 4 - faderTop));
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Invalidate(false);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Graphics g = e.Graphics;
+            g.Clear(BackColor);
+            string title = _channelName.Length > 0 ? _channelName : Text;
+            Rectangle titleBox = new Rectangle(2, 2, ClientSize.Width - 4, TitleHeight);
+            RenderHelper.DrawTitle(g, titleBox, title, _textFont, _titleBoxColor,
+                _activity ? ControlMess.ActiveTextColor : _textColor);
+
+            foreach (MyUpDownText box in ParamBoxes())
+            {
+                Rectangle caption = new Rectangle(box.Left, box.Top - CaptionHeight, box.Width, CaptionHeight);
+                TextRenderer.DrawText(g, Caption(box), Font, caption, _textColor,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.Bottom | TextFormatFlags.SingleLine);
+            }
+            if (_activity)
+            {
+                using (Pen pen = new Pen(ControlMess.ActiveTextColor, 2))
+                {
+                    g.DrawRectangle(pen, 1, 1, ClientSize.Width - 2, ClientSize.Height - 2);
+                }
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,497 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace WinCtls
+{
+    /// <summary>
+    /// A channel fader: a title box (ChannelName, or Text when that is empty), the vertical
+    /// fader, a value box and a phase and a mute button. Dragging the fader or editing the box
+    /// raises ValueChanged, the end of a drag BarMouseUp; the buttons toggle PhaseValue and
+    /// MuteValue between 0 and 1 and raise PhaseButtonClick and MuteButtonClick. Activity
+    /// marks the channel being edited.
+    /// </summary>
+    public class MyNiceTextBar : UserControl
+    {
+        public enum TickMode
+        {
+            Step
+        }
+
+        public enum TitleMode
+        {
+            Box
+        }
+
+        private const int TitleHeight = 22;
+        private const int ButtonHeight = 24;
+
+        #region 字段
+
+        private readonly MyUpDownText _box;
+        private readonly FaderTrack _fader;
+        private readonly MyBaseButton _btnPhase;
+        private readonly MyBaseButton _btnMute;
+
+        private bool _activity;
+        private bool _buttonImage;
+        private bool _showBtnBorder = true;
+        private bool _showSpeak;
+        private Color _buttonColor = Color.FromArgb(128, 208, 255);
+        private Color _textColor = Color.FromArgb(126, 126, 126);
+        private Color _titleBoxColor = Color.FromArgb(128, 208, 255);
+        private Font _textFont = new Font(SystemFonts.DefaultFont.FontFamily, 9.5f, FontStyle.Bold);
+        private int _channelId;
+        private int _modAddr;
+        private int _tickFrequency = 10;
+        private int _tickLargeStep = 1;
+        private int _tickStep = 1;
+        private int _upDownTextWith = 70;
+        private string _channelName = "";
+        private object _controlIndex;
+        private byte _muteValue;
+        private byte _phaseValue;
+        private TickStyle _tickStyle = TickStyle.None;
+        private TickMode _tickType;
+        private TitleMode _titleType;
+
+        #endregion
+
+        public MyNiceTextBar()
+        {
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
+                | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+
+            _box = new MyUpDownText();
+            _box.Name = "txt_Value";
+            _box.TextAlign = HorizontalAlignment.Center;
+            _box.MinValue = -60;
+            _box.MaxValue = 15;
+            _box.Places = 1;
+            _box.Increment = 0.1f;
+            _box.ValueChanged += new EventHandler(box_ValueChanged);
+
+            _fader = new FaderTrack();
+            _fader.Name = "tb_Fader";
+            _fader.MinValue = -60;
+            _fader.MaxValue = 15;
+            _fader.SmallChange = 0.1f;
+            _fader.ValueChanged += new EventHandler(fader_ValueChanged);
+            _fader.MouseUp += new MouseEventHandler(fader_MouseUp);
+
+            _btnPhase = new MyBaseButton();
+            _btnPhase.Name = "btn_Phase";
+            _btnPhase.Text = "PHASE";
+            _btnPhase.TabStop = false;
+            _btnPhase.Click += new EventHandler(btnPhase_Click);
+
+            _btnMute = new MyBaseButton();
+            _btnMute.Name = "btn_Mute";
+            _btnMute.Text = "MUTE";
+            _btnMute.TabStop = false;
+            _btnMute.Click += new EventHandler(btnMute_Click);
+
+            Controls.Add(_box);
+            Controls.Add(_fader);
+            Controls.Add(_btnPhase);
+            Controls.Add(_btnMute);
+            Size = new Size(96, 355);
+            ShowButtons();
+        }
+
+        #region 数值属性
+
+        [Category("附加属性"), Description("当前值")]
+        public float Value
+        {
+            get { return _box.Value; }
+            set
+            {
+                _box.Value = value;
+                _fader.Value = value;
+            }
+        }
+
+        [Category("附加属性"), Description("最大值")]
+        public float MaxValue
+        {
+            get { return _box.MaxValue; }
+            set
+            {
+                _box.MaxValue = value;
+                _fader.MaxValue = value;
+            }
+        }
+
+        [Category("附加属性"), Description("最小值")]
+        public float MinValue
+        {
+            get { return _box.MinValue; }
+            set
+            {
+                _box.MinValue = value;
+                _fader.MinValue = value;
+            }
+        }
+
+        [Category("附加属性"), Description("步进值")]
+        public float SmallChange
+        {
+            get { return _fader.SmallChange; }
+            set
+            {
+                _fader.SmallChange = value;
+                _box.Increment = value;
+            }
+        }
+
+        [Category("附加属性"), Description("小数位")]
+        public int Places
+        {
+            get { return _box.Places; }
+            set { _box.Places = value; }
+        }
+
+        [Category("附加属性"), Description("单位")]
+        public string Unit
+        {
+            get { return _box.Unit; }
+            set { _box.Unit = value; }
+        }
+
+        [Category("附加属性"), Description("是否显示上下按钮")]
+        public bool ShowUpDown
+        {
+            get { return _box.ShowUpDown; }
+            set { _box.ShowUpDown = value; }
+        }
+
+        [Category("附加属性"), Description("数值框宽度")]
+        public int UpDownTextWith
+        {
+            get { return _upDownTextWith; }
+            set
+            {
+                _upDownTextWith = value;
+                PerformLayout();
+            }
+        }
+
+        [Category("附加属性"), Description("静音 0/1")]
+        public byte MuteValue
+        {
+            get { return _muteValue; }
+            set
+            {
+                _muteValue = value;
+                ShowButtons();
+            }
+        }
+
+        [Category("附加属性"), Description("反相 0/1")]
+        public byte PhaseValue
+        {
+            get { return _phaseValue; }
+            set
+            {
+                _phaseValue = value;
+                ShowButtons();
+            }
+        }
+
+        #endregion
+
+        #region 外观属性
+
+        [Category("附加属性"), Description("是否为当前编辑的通道")]
+        public bool Activity
+        {
+            get { return _activity; }
+            set
+            {
+                _activity = value;
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性"), Description("通道名称")]
+        public string ChannelName
+        {
+            get { return _channelName; }
+            set
+            {
+                _channelName = value ?? "";
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性")]
+        public Color TextColor
+        {
+            get { return _textColor; }
+            set
+            {
+                _textColor = value;
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性")]
+        public Font TextFont
+        {
+            get { return _textFont; }
+            set
+            {
+                _textFont = value;
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性")]
+        public Color TitleBoxColor
+        {
+            get { return _titleBoxColor; }
+            set
+            {
+                _titleBoxColor = value;
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性")]
+        public Color TrackBarColor
+        {
+            get { return _fader.TrackColor; }
+            set { _fader.TrackColor = value; }
+        }
+
+        [Category("附加属性")]
+        public Color TrackBarBackColor
+        {
+            get { return _fader.TrackBackColor; }
+            set { _fader.TrackBackColor = value; }
+        }
+
+        [Category("附加属性")]
+        public Color ButtonColor
+        {
+            get { return _buttonColor; }
+            set
+            {
+                _buttonColor = value;
+                _fader.ThumbColor = value;
+                ShowButtons();
+            }
+        }
+
+        [Category("附加属性")]
+        public Color ButtonFontColor
+        {
+            get { return _btnMute.ForeColor; }
+            set
+            {
+                _btnMute.ForeColor = value;
+                _btnPhase.ForeColor = value;
+            }
+        }
+
+        [Category("附加属性")]
+        public Font ButtonFont
+        {
+            get { return _btnMute.Font; }
+            set
+            {
+                _btnMute.Font = value;
+                _btnPhase.Font = value;
+            }
+        }
+
+        public bool ButtonImage
+        {
+            get { return _buttonImage; }
+            set { _buttonImage = value; }
+        }
+
+        public bool ShowBtnBorder
+        {
+            get { return _showBtnBorder; }
+            set { _showBtnBorder = value; }
+        }
+
+        public bool ShowSpeak
+        {
+            get { return _showSpeak; }
+            set { _showSpeak = value; }
+        }
+
+        public TickStyle TickStyle
+        {
+            get { return _tickStyle; }
+            set { _tickStyle = value; }
+        }
+
+        public TickMode TickType
+        {
+            get { return _tickType; }
+            set { _tickType = value; }
+        }
+
+        public TitleMode TitleType
+        {
+            get { return _titleType; }
+            set { _titleType = value; }
+        }
+
+        public int TickFrequency
+        {
+            get { return _tickFrequency; }
+            set { _tickFrequency = value; }
+        }
+
+        public int TickLargeStep
+        {
+            get { return _tickLargeStep; }
+            set { _tickLargeStep = value; }
+        }
+
+        public int TickStep
+        {
+            get { return _tickStep; }
+            set { _tickStep = value; }
+        }
+
+        #endregion
+
+        #region 标识属性
+
+        public int ChannelId
+        {
+            get { return _channelId; }
+            set { _channelId = value; }
+        }
+
+        public int ModAddr
+        {
+            get { return _modAddr; }
+            set { _modAddr = value; }
+        }
+
+        public object ControlIndex
+        {
+            get { return _controlIndex; }
+            set { _controlIndex = value; }
+        }
+
+        #endregion
+
+        #region 事件
+
+        [Category("附加属性"), Description("用户拖动推子或修改数值时触发")]
+        public event EventHandler ValueChanged;
+
+        [Category("附加属性"), Description("推子拖动结束时触发")]
+        public event MouseEventHandler BarMouseUp;
+
+        [Category("附加属性"), Description("单击静音按钮时触发")]
+        public event EventHandler MuteButtonClick;
+
+        [Category("附加属性"), Description("单击反相按钮时触发")]
+        public event EventHandler PhaseButtonClick;
+
+        private void box_ValueChanged(object sender, EventArgs e)
+        {
+            _fader.Value = _box.Value;
+            if (ValueChanged != null)
+                ValueChanged(this, e);
+        }
+
+        private void fader_ValueChanged(object sender, EventArgs e)
+        {
+            _box.Value = _fader.Value;
+            if (ValueChanged != null)
+                ValueChanged(this, e);
+        }
+
+        private void fader_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (BarMouseUp != null)
+                BarMouseUp(this, e);
+        }
+
+        private void btnMute_Click(object sender, EventArgs e)
+        {
+            MuteValue = (byte)(_muteValue == 1 ? 0 : 1);
+            if (MuteButtonClick != null)
+                MuteButtonClick(this, e);
+        }
+
+        private void btnPhase_Click(object sender, EventArgs e)
+        {
+            PhaseValue = (byte)(_phaseValue == 1 ? 0 : 1);
+            if (PhaseButtonClick != null)
+                PhaseButtonClick(this, e);
+        }
+
+        #endregion
+
+        #region 布局与绘制
+
+        /// <summary>
+        /// A muted channel shows a red mute button, an inverted one an orange phase button.
+        /// </summary>
+        private void ShowButtons()
+        {
+            _btnMute.BaseColor = _muteValue == 1 ? Color.Red : _buttonColor;
+            _btnPhase.BaseColor = _phaseValue == 1 ? Color.Orange : _buttonColor;
+        }
+
+        /// <summary>
+        /// Title on top, the fader under it in the left part of the strip (the form may lay a
+        /// level meter over the right part), then the value box, phase and mute buttons.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int w = ClientSize.Width;
+            int h = ClientSize.Height;
+            int boxWidth = Math.Min(_upDownTextWith, w - 8);
+            int left = (w - boxWidth) / 2;
+
+            int y = h - ButtonHeight - 4;
+            _btnMute.SetBounds(left, y, boxWidth, ButtonHeight);
+            y -= ButtonHeight + 4;
+            _btnPhase.SetBounds(left, y, boxWidth, ButtonHeight);
+            y -= 24 + 4;
+            _box.SetBounds(left, y, boxWidth, 24);
+
+            int faderTop = TitleHeight + 6;
+            _fader.SetBounds(2, faderTop, w * 3 / 5, Math.Max(20, y - 4 - faderTop));
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Invalidate(false);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Graphics g = e.Graphics;
+            g.Clear(BackColor);
+            string title = _channelName.Length > 0 ? _channelName : Text;
+            Rectangle titleBox = new Rectangle(2, 2, ClientSize.Width - 4, TitleHeight);
+            RenderHelper.DrawTitle(g, titleBox, title, _textFont, _titleBoxColor,
+                _activity ? ControlMess.ActiveTextColor : _textColor);
+            if (_activity)
+            {
+                using (Pen pen = new Pen(ControlMess.ActiveTextColor, 2))
+                {
+                    g.DrawRectangle(pen, 1, 1, ClientSize.Width - 2, ClientSize.Height - 2);
+                }
+            }
+        }
+
+        #endregion
+    }
+}

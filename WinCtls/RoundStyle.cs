@@ -1,0 +1,11 @@
+namespace WinCtls
+{
+    /// <summary>
+    /// Which corners of a control are rounded.
+    /// </summary>
+    public enum RoundStyle
+    {
+        None,
+        All
+    }
+}
