@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-
-[assembly: InternalsVisibleTo("AppClient.Tests")]
 
 namespace WinCtls
 {

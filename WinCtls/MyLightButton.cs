@@ -19,9 +19,7 @@ namespace WinCtls
         public MyLightButton()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
-                | ControlStyles.ResizeRedraw | ControlStyles.UserPaint
-                | ControlStyles.SupportsTransparentBackColor, true);
-            BackColor = Color.Transparent;
+                | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
             Size = new Size(12, 12);
         }
 
@@ -70,6 +68,18 @@ namespace WinCtls
             _hover = false;
             Invalidate();
             base.OnMouseLeave(e);
+        }
+
+        /// <summary>
+        /// The corners take the parent's colour (a transparent back colour makes Mono repaint
+        /// the parent, whose Paint adds these dots again).
+        /// </summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            using (SolidBrush brush = new SolidBrush(Parent == null ? BackColor : Parent.BackColor))
+            {
+                e.Graphics.FillRectangle(brush, ClientRectangle);
+            }
         }
 
         protected override void OnPaint(PaintEventArgs e)

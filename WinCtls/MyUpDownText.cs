@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-
-[assembly: InternalsVisibleTo("AppClient.Tests")]
 
 namespace WinCtls
 {

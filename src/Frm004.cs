@@ -120,9 +120,10 @@ namespace AppClient
 
 
 
-            // Route buttons are child controls of pBox, not drawn shapes, so old ones are removed
-            // before each repaint recreates them.
-            pBox.Controls.Clear();
+            // Route buttons are child controls of pBox, not drawn shapes. Taking them off repaints
+            // pBox, so they are rebuilt only when the routes changed, or each paint starts the next.
+            bool rebuild = pBox.Controls.Count != _routelist.Count || _routelist.Exists(k => !pBox.Controls.ContainsKey(k));
+            if (rebuild) pBox.Controls.Clear();
 
             Graphics g = e.Graphics;
 
@@ -202,7 +203,7 @@ namespace AppClient
                     ctrl.HoverColor = ctrl.NormalColor;
                     ctrl.BorderColor = Color.Black;
                     ctrl.Location = new System.Drawing.Point(Convert.ToInt32(x2width + x1width * (curIndex + 1) - selBtnSize1 / 2), opt.Top + opt.Height / 2 - selBtnSize1 / 2 - pBox.Top);
-                    pBox.Controls.Add(ctrl);
+                    if (rebuild) pBox.Controls.Add(ctrl);
                 }
 
                 // The output line runs from the column of its lowest input to the right edge. With

@@ -55,12 +55,12 @@ namespace AppClient
             // 
             // btn_Gain
             // 
-            this.btn_Gain.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
+            this.btn_Gain.Font = new System.Drawing.Font("Calibri", 8.25F);
             this.btn_Gain.Location = new System.Drawing.Point(65, 3);
             this.btn_Gain.Name = "btn_Gain";
             this.btn_Gain.RoundStyle = WinCtls.RoundStyle.All;
             this.btn_Gain.ShowNice = true;
-            this.btn_Gain.Size = new System.Drawing.Size(70, 24);
+            this.btn_Gain.Size = new System.Drawing.Size(76, 24);
             this.btn_Gain.TabIndex = 1;
             this.btn_Gain.TabStop = false;
             this.btn_Gain.Tag = "Gain";
@@ -69,12 +69,12 @@ namespace AppClient
             // 
             // btn_PEQ
             // 
-            this.btn_PEQ.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
-            this.btn_PEQ.Location = new System.Drawing.Point(145, 3);
+            this.btn_PEQ.Font = new System.Drawing.Font("Calibri", 8.25F);
+            this.btn_PEQ.Location = new System.Drawing.Point(151, 3);
             this.btn_PEQ.Name = "btn_PEQ";
             this.btn_PEQ.RoundStyle = WinCtls.RoundStyle.All;
             this.btn_PEQ.ShowNice = true;
-            this.btn_PEQ.Size = new System.Drawing.Size(70, 24);
+            this.btn_PEQ.Size = new System.Drawing.Size(76, 24);
             this.btn_PEQ.TabIndex = 2;
             this.btn_PEQ.TabStop = false;
             this.btn_PEQ.Tag = "PEQ";
@@ -83,12 +83,12 @@ namespace AppClient
             // 
             // btn_NoiseGate
             // 
-            this.btn_NoiseGate.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
-            this.btn_NoiseGate.Location = new System.Drawing.Point(225, 3);
+            this.btn_NoiseGate.Font = new System.Drawing.Font("Calibri", 8.25F);
+            this.btn_NoiseGate.Location = new System.Drawing.Point(237, 3);
             this.btn_NoiseGate.Name = "btn_NoiseGate";
             this.btn_NoiseGate.RoundStyle = WinCtls.RoundStyle.All;
             this.btn_NoiseGate.ShowNice = true;
-            this.btn_NoiseGate.Size = new System.Drawing.Size(70, 24);
+            this.btn_NoiseGate.Size = new System.Drawing.Size(76, 24);
             this.btn_NoiseGate.TabIndex = 3;
             this.btn_NoiseGate.TabStop = false;
             this.btn_NoiseGate.Tag = "NoiseGate";

@@ -10,7 +10,7 @@ namespace AppClient
     /// </summary>
     internal static class ModelLayout
     {
-        private const int ButtonWidth = 70;
+        private const int ButtonWidth = 76;
 
         internal static void Arrange(Label lable, MyBaseButton[] buttons, int lableWidth, int space)
         {

@@ -59,12 +59,12 @@ namespace AppClient
             // 
             // btn_Gain
             // 
-            this.btn_Gain.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
+            this.btn_Gain.Font = new System.Drawing.Font("Calibri", 8.25F);
             this.btn_Gain.Location = new System.Drawing.Point(65, 3);
             this.btn_Gain.Name = "btn_Gain";
             this.btn_Gain.RoundStyle = WinCtls.RoundStyle.All;
             this.btn_Gain.ShowNice = true;
-            this.btn_Gain.Size = new System.Drawing.Size(70, 24);
+            this.btn_Gain.Size = new System.Drawing.Size(76, 24);
             this.btn_Gain.TabIndex = 1;
             this.btn_Gain.TabStop = false;
             this.btn_Gain.Tag = "Gain";
@@ -73,12 +73,12 @@ namespace AppClient
             // 
             // btn_PEQ
             // 
-            this.btn_PEQ.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
-            this.btn_PEQ.Location = new System.Drawing.Point(145, 3);
+            this.btn_PEQ.Font = new System.Drawing.Font("Calibri", 8.25F);
+            this.btn_PEQ.Location = new System.Drawing.Point(151, 3);
             this.btn_PEQ.Name = "btn_PEQ";
             this.btn_PEQ.RoundStyle = WinCtls.RoundStyle.All;
             this.btn_PEQ.ShowNice = true;
-            this.btn_PEQ.Size = new System.Drawing.Size(70, 24);
+            this.btn_PEQ.Size = new System.Drawing.Size(76, 24);
             this.btn_PEQ.TabIndex = 2;
             this.btn_PEQ.TabStop = false;
             this.btn_PEQ.Tag = "PEQ";
@@ -87,12 +87,12 @@ namespace AppClient
             // 
             // btn_Delay
             // 
-            this.btn_Delay.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
-            this.btn_Delay.Location = new System.Drawing.Point(225, 3);
+            this.btn_Delay.Font = new System.Drawing.Font("Calibri", 8.25F);
+            this.btn_Delay.Location = new System.Drawing.Point(237, 3);
             this.btn_Delay.Name = "btn_Delay";
             this.btn_Delay.RoundStyle = WinCtls.RoundStyle.All;
             this.btn_Delay.ShowNice = true;
-            this.btn_Delay.Size = new System.Drawing.Size(70, 24);
+            this.btn_Delay.Size = new System.Drawing.Size(76, 24);
             this.btn_Delay.TabIndex = 3;
             this.btn_Delay.TabStop = false;
             this.btn_Delay.Tag = "Delay";
@@ -101,12 +101,12 @@ namespace AppClient
             // 
             // btn_Limiter
             // 
-            this.btn_Limiter.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
-            this.btn_Limiter.Location = new System.Drawing.Point(305, 3);
+            this.btn_Limiter.Font = new System.Drawing.Font("Calibri", 8.25F);
+            this.btn_Limiter.Location = new System.Drawing.Point(323, 3);
             this.btn_Limiter.Name = "btn_Limiter";
             this.btn_Limiter.RoundStyle = WinCtls.RoundStyle.All;
             this.btn_Limiter.ShowNice = true;
-            this.btn_Limiter.Size = new System.Drawing.Size(70, 24);
+            this.btn_Limiter.Size = new System.Drawing.Size(76, 24);
             this.btn_Limiter.TabIndex = 4;
             this.btn_Limiter.TabStop = false;
             this.btn_Limiter.Tag = "Limiter";
@@ -115,12 +115,12 @@ namespace AppClient
             // 
             // btn_Crossover
             // 
-            this.btn_Crossover.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Bold);
-            this.btn_Crossover.Location = new System.Drawing.Point(385, 3);
+            this.btn_Crossover.Font = new System.Drawing.Font("Calibri", 8.25F);
+            this.btn_Crossover.Location = new System.Drawing.Point(409, 3);
             this.btn_Crossover.Name = "btn_Crossover";
             this.btn_Crossover.RoundStyle = WinCtls.RoundStyle.All;
             this.btn_Crossover.ShowNice = true;
-            this.btn_Crossover.Size = new System.Drawing.Size(70, 24);
+            this.btn_Crossover.Size = new System.Drawing.Size(76, 24);
             this.btn_Crossover.TabIndex = 5;
             this.btn_Crossover.TabStop = false;
             this.btn_Crossover.Tag = "Crossover";
