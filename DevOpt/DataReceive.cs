@@ -93,7 +93,7 @@ namespace DevOpt
                         err = p[0];
                     else if (mess != null)
                     {
-                        DevItem item = Items(mess).FirstOrDefault(i => i.ModAddr == answer.Mod && i.Chn == answer.Chn && i.Index == p[0]);
+                        DevItem item = mess.ParamItems().FirstOrDefault(i => i.ModAddr == answer.Mod && i.Chn == answer.Chn && i.Index == p[0]);
                         if (item != null) FrameCodec.ReadItem(item, p);
                     }
                     break;
@@ -114,19 +114,6 @@ namespace DevOpt
             }
             UsbDataSend.Answered();
             if (RecAckEvents != null) RecAckEvents(key, err);
-        }
-
-        static IEnumerable<DevItem> Items(DevMess m)
-        {
-            return m.GainList.Values.Cast<DevItem>()
-                .Concat(m.PeqList.Values.SelectMany(bands => bands))
-                .Concat(m.HpfList.Values)
-                .Concat(m.LpfList.Values)
-                .Concat(m.DelayList.Values)
-                .Concat(m.ClipList.Values)
-                .Concat(m.ClipBypassList.Values)
-                .Concat(m.MixerList.Values)
-                .Concat(m.NoiseGateList.Values);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace DevOpt
 {
@@ -39,6 +40,22 @@ namespace DevOpt
         public ProDevInf DevInf = new ProDevInf();
         public BaseMode BaseMode = new BaseMode();
         public int OutPeqCount;
+
+        /// <summary>
+        /// Every parameter item (all lists but the meters), in the order a full read takes them.
+        /// </summary>
+        public IEnumerable<DevItem> ParamItems()
+        {
+            return GainList.Values.Cast<DevItem>()
+                .Concat(PeqList.Values.SelectMany(bands => bands))
+                .Concat(HpfList.Values)
+                .Concat(LpfList.Values)
+                .Concat(DelayList.Values)
+                .Concat(ClipList.Values)
+                .Concat(ClipBypassList.Values)
+                .Concat(MixerList.Values)
+                .Concat(NoiseGateList.Values);
+        }
 
         public Dictionary<string, ProPeq[,]> EqPreset = new Dictionary<string, ProPeq[,]>();
         public Dictionary<string, ProHlpf[]> HpfPreset = new Dictionary<string, ProHlpf[]>();

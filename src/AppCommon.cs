@@ -221,17 +221,8 @@ namespace AppClient
         {
             DevMess mess = dev["mess"] as DevMess;
             mess.PresetIndex = preset;
-            IEnumerable<DevItem> items = mess.GainList.Values.Cast<DevItem>()
-                .Concat(mess.PeqList.Values.SelectMany(b => b))
-                .Concat(mess.HpfList.Values)
-                .Concat(mess.LpfList.Values)
-                .Concat(mess.DelayList.Values)
-                .Concat(mess.ClipList.Values)
-                .Concat(mess.ClipBypassList.Values)
-                .Concat(mess.MixerList.Values)
-                .Concat(mess.NoiseGateList.Values);
             Queue<DataFrame> frames = new Queue<DataFrame>();
-            foreach (DevItem item in items)
+            foreach (DevItem item in mess.ParamItems())
                 frames.Enqueue(FrameBuild.BuildFrame(dev, item, cmd));
             return frames;
         }

@@ -69,16 +69,44 @@ namespace UsbHid
         }
 
         /// <summary>
-        /// Takes one frame from the host and answers it later through reply.
+        /// Takes one frame from the host and answers it later through reply, in order, on the
+        /// device's own thread (as a port library's read thread delivers reports).
         /// </summary>
         internal static void Receive(byte[] frame, Action<byte[]> reply)
         {
-            ThreadPool.QueueUserWorkItem(delegate
+            lock (_inbox)
             {
-                byte[] answer;
-                lock (_sync) answer = _plugged ? Answer(frame) : null;
-                if (answer != null) reply(answer);
-            });
+                if (_worker == null)
+                {
+                    _worker = new Thread(Work);
+                    _worker.IsBackground = true;
+                    _worker.Start();
+                }
+                _inbox.Enqueue(() =>
+                {
+                    byte[] answer;
+                    lock (_sync) answer = _plugged ? Answer(frame) : null;
+                    if (answer != null) reply(answer);
+                });
+                Monitor.Pulse(_inbox);
+            }
+        }
+
+        static readonly Queue<Action> _inbox = new Queue<Action>();
+        static Thread _worker;
+
+        static void Work()
+        {
+            while (true)
+            {
+                Action next;
+                lock (_inbox)
+                {
+                    while (_inbox.Count == 0) Monitor.Wait(_inbox);
+                    next = _inbox.Dequeue();
+                }
+                next();
+            }
         }
 
         /// <summary>
