@@ -60,13 +60,21 @@ namespace WinCtls
         }
 
         /// <summary>
-        /// A closed bar leaves its host, so the next batch finds no stale "FrmBar".
+        /// A closed bar leaves its host and is disposed, so the next batch finds no stale
+        /// "FrmBar". The bar takes Close's message itself: Mono ignores it for a hosted form
+        /// while it takes another form (such as a closed message box) for the active modal one.
         /// </summary>
-        protected override void OnFormClosed(FormClosedEventArgs e)
+        protected override void WndProc(ref Message m)
         {
-            base.OnFormClosed(e);
+            const int WM_CLOSE = 0x0010;
+            if (m.Msg != WM_CLOSE || TopLevel)
+            {
+                base.WndProc(ref m);
+                return;
+            }
             if (Parent != null)
                 Parent.Controls.Remove(this);
+            Dispose();
         }
 
         protected override void OnPaint(PaintEventArgs e)

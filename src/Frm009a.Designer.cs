@@ -93,7 +93,7 @@ namespace AppClient
             this.MinimizeBox = false;
             this.Name = "Frm009a";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Save Preset";
             this.Load += new System.EventHandler(this.Frm009a_Load);
             this.ResumeLayout(false);

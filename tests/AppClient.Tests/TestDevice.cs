@@ -34,6 +34,7 @@ namespace AppClient.Tests
             DataRow dr = CSysMess.ProjectDt.NewRow();
             dr["guid"] = CCommon.BuiltNewKey();
             dr["proid"] = (byte)3;
+            dr["addr"] = 0;
             dr["dt"] = modules;
             dr["defdt"] = defaults;
             dr["mess"] = DevHelper.InlitDevMess(modules, defaults, dr);
