@@ -12,7 +12,7 @@ namespace WinCtls
     /// bypass button. A user edit of any of them raises ValueChanged; the bypass button
     /// toggles IsByPass, then raises ByPassButtonClick.
     /// </summary>
-    public class MyDrcControl : UserControl
+    public class MyDrcControl : FaderControl
     {
         public enum TickMode
         {
@@ -24,15 +24,11 @@ namespace WinCtls
             Direct
         }
 
-        private const int TitleHeight = 22;
         private const int BoxHeight = 24;
         private const int CaptionHeight = 14;
-        private const int ButtonHeight = 24;
 
         #region 字段
 
-        private readonly MyUpDownText _thrd;
-        private readonly FaderTrack _fader;
         private readonly MyUpDownText _attack;
         private readonly MyUpDownText _hold;
         private readonly MyUpDownText _release;
@@ -44,23 +40,15 @@ namespace WinCtls
         private bool _showHold;
         private bool _showKnee;
         private bool _showRatio;
-        private bool _activity;
         private bool _isByPass;
         private bool _buttonImage;
-        private bool _showBtnBorder = true;
         private Color _buttonColor = Color.FromArgb(128, 208, 255);
         private Color _textColor = Color.FromArgb(126, 126, 126);
         private Color _titleBoxColor = Color.FromArgb(128, 208, 255);
         private Font _textFont = new Font(SystemFonts.DefaultFont.FontFamily, 9.5f, FontStyle.Bold);
-        private int _channelId;
-        private int _modAddr;
-        private int _tickFrequency = 10;
-        private int _tickStep = 1;
         private int _upDownTextWith = 70;
         private string _channelName = "";
-        private object _controlIndex;
         private object _fixValues;
-        private TickStyle _tickStyle = TickStyle.None;
         private TickMode _tickType;
         private TitleMode _titleType;
 
@@ -68,10 +56,7 @@ namespace WinCtls
 
         public MyDrcControl()
         {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
-                | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
-
-            _thrd = NewBox("txt_Thrd", "dB", 1, -20, 22);
+            AddBox(_box, "txt_Thrd", "dB", 1, -20, 22);
             _attack = NewBox("txt_Attack", "ms", 0, 1, 1000);
             _hold = NewBox("txt_Hold", "ms", 0, 0, 1000);
             _release = NewBox("txt_Release", "ms", 0, 1, 1000);
@@ -79,11 +64,9 @@ namespace WinCtls
             _ratio = NewBox("txt_Ratio", "", 1, 1, 100);
             ShowBoxes();
 
-            _fader = new FaderTrack();
             _fader.Name = "tb_Thrd";
             _fader.MinValue = -20;
             _fader.MaxValue = 22;
-            _fader.ValueChanged += new EventHandler(fader_ValueChanged);
             Controls.Add(_fader);
 
             _btnBypass = new MyBaseButton();
@@ -100,15 +83,20 @@ namespace WinCtls
         private MyUpDownText NewBox(string name, string unit, int places, float min, float max)
         {
             MyUpDownText box = new MyUpDownText();
+            box.TextAlign = HorizontalAlignment.Center;
+            box.ValueChanged += new EventHandler(param_ValueChanged);
+            AddBox(box, name, unit, places, min, max);
+            return box;
+        }
+
+        private void AddBox(MyUpDownText box, string name, string unit, int places, float min, float max)
+        {
             box.Name = name;
             box.Unit = unit;
             box.Places = places;
             box.MinValue = min;
             box.MaxValue = max;
-            box.TextAlign = HorizontalAlignment.Center;
-            box.ValueChanged += new EventHandler(box_ValueChanged);
             Controls.Add(box);
-            return box;
         }
 
         #region 门限
@@ -116,43 +104,20 @@ namespace WinCtls
         [Category("附加属性"), Description("门限值")]
         public float ThrdValue
         {
-            get { return _thrd.Value; }
-            set
-            {
-                _thrd.Value = value;
-                _fader.Value = value;
-            }
+            get { return FaderValue; }
+            set { FaderValue = value; }
         }
 
         public float ThrdMaxValue
         {
-            get { return _thrd.MaxValue; }
-            set
-            {
-                _thrd.MaxValue = value;
-                _fader.MaxValue = value;
-            }
+            get { return FaderMaxValue; }
+            set { FaderMaxValue = value; }
         }
 
         public float ThrdMinValue
         {
-            get { return _thrd.MinValue; }
-            set
-            {
-                _thrd.MinValue = value;
-                _fader.MinValue = value;
-            }
-        }
-
-        [Category("附加属性"), Description("步进值")]
-        public float SmallChange
-        {
-            get { return _fader.SmallChange; }
-            set
-            {
-                _fader.SmallChange = value;
-                _thrd.Increment = value;
-            }
+            get { return FaderMinValue; }
+            set { FaderMinValue = value; }
         }
 
         #endregion
@@ -314,17 +279,6 @@ namespace WinCtls
             }
         }
 
-        [Category("附加属性"), Description("是否为当前编辑的通道")]
-        public bool Activity
-        {
-            get { return _activity; }
-            set
-            {
-                _activity = value;
-                Invalidate(false);
-            }
-        }
-
         public string ChannelName
         {
             get { return _channelName; }
@@ -416,18 +370,6 @@ namespace WinCtls
             set { _buttonImage = value; }
         }
 
-        public bool ShowBtnBorder
-        {
-            get { return _showBtnBorder; }
-            set { _showBtnBorder = value; }
-        }
-
-        public TickStyle TickStyle
-        {
-            get { return _tickStyle; }
-            set { _tickStyle = value; }
-        }
-
         public TickMode TickType
         {
             get { return _tickType; }
@@ -438,36 +380,6 @@ namespace WinCtls
         {
             get { return _titleType; }
             set { _titleType = value; }
-        }
-
-        public int TickFrequency
-        {
-            get { return _tickFrequency; }
-            set { _tickFrequency = value; }
-        }
-
-        public int TickStep
-        {
-            get { return _tickStep; }
-            set { _tickStep = value; }
-        }
-
-        public int ChannelId
-        {
-            get { return _channelId; }
-            set { _channelId = value; }
-        }
-
-        public int ModAddr
-        {
-            get { return _modAddr; }
-            set { _modAddr = value; }
-        }
-
-        public object ControlIndex
-        {
-            get { return _controlIndex; }
-            set { _controlIndex = value; }
         }
 
         public object FixValues
@@ -486,19 +398,15 @@ namespace WinCtls
         [Category("附加属性"), Description("ByPass按钮事件")]
         public event EventHandler ByPassButtonClick;
 
-        private void box_ValueChanged(object sender, EventArgs e)
+        protected override void OnValueChanged(EventArgs e)
         {
-            if (sender == _thrd)
-                _fader.Value = _thrd.Value;
             if (ValueChanged != null)
                 ValueChanged(this, e);
         }
 
-        private void fader_ValueChanged(object sender, EventArgs e)
+        private void param_ValueChanged(object sender, EventArgs e)
         {
-            _thrd.Value = _fader.Value;
-            if (ValueChanged != null)
-                ValueChanged(this, e);
+            OnValueChanged(e);
         }
 
         private void btnBypass_Click(object sender, EventArgs e)
@@ -559,26 +467,16 @@ namespace WinCtls
                 y -= CaptionHeight;
             }
             y -= BoxHeight + 4;
-            _thrd.SetBounds(left, y, boxWidth, BoxHeight);
+            _box.SetBounds(left, y, boxWidth, BoxHeight);
 
             int faderTop = TitleHeight + 6;
             _fader.SetBounds(4, faderTop, w - 8, Math.Max(20, y - 4 - faderTop));
         }
 
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            Invalidate(false);
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            g.Clear(BackColor);
-            string title = _channelName.Length > 0 ? _channelName : Text;
-            Rectangle titleBox = new Rectangle(2, 2, ClientSize.Width - 4, TitleHeight);
-            RenderHelper.DrawTitle(g, titleBox, title, _textFont, _titleBoxColor,
-                _activity ? ControlMess.ActiveTextColor : _textColor);
+            PaintTitle(g, _channelName, _textFont, _titleBoxColor, _textColor);
 
             foreach (MyUpDownText box in ParamBoxes())
             {
@@ -586,13 +484,7 @@ namespace WinCtls
                 TextRenderer.DrawText(g, Caption(box), Font, caption, _textColor,
                     TextFormatFlags.HorizontalCenter | TextFormatFlags.Bottom | TextFormatFlags.SingleLine);
             }
-            if (_activity)
-            {
-                using (Pen pen = new Pen(ControlMess.ActiveTextColor, 2))
-                {
-                    g.DrawRectangle(pen, 1, 1, ClientSize.Width - 2, ClientSize.Height - 2);
-                }
-            }
+            PaintActivity(g);
         }
 
         #endregion

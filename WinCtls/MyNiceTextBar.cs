@@ -12,7 +12,7 @@ namespace WinCtls
     /// MuteValue between 0 and 1 and raise PhaseButtonClick and MuteButtonClick. Activity
     /// marks the channel being edited.
     /// </summary>
-    public class MyNiceTextBar : UserControl
+    public class MyNiceTextBar : FaderControl
     {
         public enum TickMode
         {
@@ -24,35 +24,22 @@ namespace WinCtls
             Box
         }
 
-        private const int TitleHeight = 22;
-        private const int ButtonHeight = 24;
-
         #region 字段
 
-        private readonly MyUpDownText _box;
-        private readonly FaderTrack _fader;
         private readonly MyBaseButton _btnPhase;
         private readonly MyBaseButton _btnMute;
 
-        private bool _activity;
         private bool _buttonImage;
-        private bool _showBtnBorder = true;
         private bool _showSpeak;
         private Color _buttonColor = Color.FromArgb(128, 208, 255);
         private Color _textColor = Color.FromArgb(126, 126, 126);
         private Color _titleBoxColor = Color.FromArgb(128, 208, 255);
         private Font _textFont = new Font(SystemFonts.DefaultFont.FontFamily, 9.5f, FontStyle.Bold);
-        private int _channelId;
-        private int _modAddr;
-        private int _tickFrequency = 10;
         private int _tickLargeStep = 1;
-        private int _tickStep = 1;
         private int _upDownTextWith = 70;
         private string _channelName = "";
-        private object _controlIndex;
         private byte _muteValue;
         private byte _phaseValue;
-        private TickStyle _tickStyle = TickStyle.None;
         private TickMode _tickType;
         private TitleMode _titleType;
 
@@ -60,24 +47,12 @@ namespace WinCtls
 
         public MyNiceTextBar()
         {
-            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
-                | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
-
-            _box = new MyUpDownText();
             _box.Name = "txt_Value";
-            _box.TextAlign = HorizontalAlignment.Center;
-            _box.MinValue = -60;
-            _box.MaxValue = 15;
-            _box.Places = 1;
-            _box.Increment = 0.1f;
-            _box.ValueChanged += new EventHandler(box_ValueChanged);
-
-            _fader = new FaderTrack();
             _fader.Name = "tb_Fader";
-            _fader.MinValue = -60;
-            _fader.MaxValue = 15;
-            _fader.SmallChange = 0.1f;
-            _fader.ValueChanged += new EventHandler(fader_ValueChanged);
+            FaderMinValue = -60;
+            FaderMaxValue = 15;
+            _box.Places = 1;
+            SmallChange = 0.1f;
             _fader.MouseUp += new MouseEventHandler(fader_MouseUp);
 
             _btnPhase = new MyBaseButton();
@@ -105,45 +80,22 @@ namespace WinCtls
         [Category("附加属性"), Description("当前值")]
         public float Value
         {
-            get { return _box.Value; }
-            set
-            {
-                _box.Value = value;
-                _fader.Value = value;
-            }
+            get { return FaderValue; }
+            set { FaderValue = value; }
         }
 
         [Category("附加属性"), Description("最大值")]
         public float MaxValue
         {
-            get { return _box.MaxValue; }
-            set
-            {
-                _box.MaxValue = value;
-                _fader.MaxValue = value;
-            }
+            get { return FaderMaxValue; }
+            set { FaderMaxValue = value; }
         }
 
         [Category("附加属性"), Description("最小值")]
         public float MinValue
         {
-            get { return _box.MinValue; }
-            set
-            {
-                _box.MinValue = value;
-                _fader.MinValue = value;
-            }
-        }
-
-        [Category("附加属性"), Description("步进值")]
-        public float SmallChange
-        {
-            get { return _fader.SmallChange; }
-            set
-            {
-                _fader.SmallChange = value;
-                _box.Increment = value;
-            }
+            get { return FaderMinValue; }
+            set { FaderMinValue = value; }
         }
 
         [Category("附加属性"), Description("小数位")]
@@ -203,17 +155,6 @@ namespace WinCtls
         #endregion
 
         #region 外观属性
-
-        [Category("附加属性"), Description("是否为当前编辑的通道")]
-        public bool Activity
-        {
-            get { return _activity; }
-            set
-            {
-                _activity = value;
-                Invalidate(false);
-            }
-        }
 
         [Category("附加属性"), Description("通道名称")]
         public string ChannelName
@@ -313,22 +254,10 @@ namespace WinCtls
             set { _buttonImage = value; }
         }
 
-        public bool ShowBtnBorder
-        {
-            get { return _showBtnBorder; }
-            set { _showBtnBorder = value; }
-        }
-
         public bool ShowSpeak
         {
             get { return _showSpeak; }
             set { _showSpeak = value; }
-        }
-
-        public TickStyle TickStyle
-        {
-            get { return _tickStyle; }
-            set { _tickStyle = value; }
         }
 
         public TickMode TickType
@@ -343,44 +272,10 @@ namespace WinCtls
             set { _titleType = value; }
         }
 
-        public int TickFrequency
-        {
-            get { return _tickFrequency; }
-            set { _tickFrequency = value; }
-        }
-
         public int TickLargeStep
         {
             get { return _tickLargeStep; }
             set { _tickLargeStep = value; }
-        }
-
-        public int TickStep
-        {
-            get { return _tickStep; }
-            set { _tickStep = value; }
-        }
-
-        #endregion
-
-        #region 标识属性
-
-        public int ChannelId
-        {
-            get { return _channelId; }
-            set { _channelId = value; }
-        }
-
-        public int ModAddr
-        {
-            get { return _modAddr; }
-            set { _modAddr = value; }
-        }
-
-        public object ControlIndex
-        {
-            get { return _controlIndex; }
-            set { _controlIndex = value; }
         }
 
         #endregion
@@ -399,16 +294,8 @@ namespace WinCtls
         [Category("附加属性"), Description("单击反相按钮时触发")]
         public event EventHandler PhaseButtonClick;
 
-        private void box_ValueChanged(object sender, EventArgs e)
+        protected override void OnValueChanged(EventArgs e)
         {
-            _fader.Value = _box.Value;
-            if (ValueChanged != null)
-                ValueChanged(this, e);
-        }
-
-        private void fader_ValueChanged(object sender, EventArgs e)
-        {
-            _box.Value = _fader.Value;
             if (ValueChanged != null)
                 ValueChanged(this, e);
         }
@@ -469,27 +356,10 @@ namespace WinCtls
             _fader.SetBounds(2, faderTop, w * 3 / 5, Math.Max(20, y - 4 - faderTop));
         }
 
-        protected override void OnTextChanged(EventArgs e)
-        {
-            base.OnTextChanged(e);
-            Invalidate(false);
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
-            Graphics g = e.Graphics;
-            g.Clear(BackColor);
-            string title = _channelName.Length > 0 ? _channelName : Text;
-            Rectangle titleBox = new Rectangle(2, 2, ClientSize.Width - 4, TitleHeight);
-            RenderHelper.DrawTitle(g, titleBox, title, _textFont, _titleBoxColor,
-                _activity ? ControlMess.ActiveTextColor : _textColor);
-            if (_activity)
-            {
-                using (Pen pen = new Pen(ControlMess.ActiveTextColor, 2))
-                {
-                    g.DrawRectangle(pen, 1, 1, ClientSize.Width - 2, ClientSize.Height - 2);
-                }
-            }
+            PaintTitle(e.Graphics, _channelName, _textFont, _titleBoxColor, _textColor);
+            PaintActivity(e.Graphics);
         }
 
         #endregion
