@@ -3,8 +3,9 @@ using System.Drawing;
 namespace WinCtls
 {
     /// <summary>
-    /// One PEQ band's handle on the EqualizerList curve. The graph keeps Fc, Gain, Q, Type and
-    /// Bypass in step with its band and sets Rectangle and Rect where it draws the handle.
+    /// One PEQ band's handle on the EqualizerList curve. The graph draws it from its band in
+    /// MainPeqList (EqIndex) and sets Rectangle and Rect where it draws it; Fc, Gain, Q, Type
+    /// and Bypass hold what the designer gives and are not kept in step.
     /// </summary>
     public class EqItem
     {

@@ -234,7 +234,6 @@ namespace WinCtls
         public void SetEq(int index, byte type, uint fc, float gain, float q, byte bypass)
         {
             MainPeqList[index] = MakePeq(type, fc, gain, q, bypass);
-            SyncEqItem(index);
             Invalidate();
         }
 
@@ -255,7 +254,6 @@ namespace WinCtls
             MainHLpList[k].Fc = fc;
             MainHLpList[k].Slope = slope;
             MainHLpList[k].Enable = bypass;
-            SyncHlpItem(k);
             Invalidate();
         }
 
@@ -276,7 +274,6 @@ namespace WinCtls
         {
             int k = HlpIndexOf(horL);
             MainHLpList[k].Fc = fc;
-            SyncHlpItem(k);
             Invalidate();
         }
 
@@ -284,7 +281,6 @@ namespace WinCtls
         {
             int k = HlpIndexOf(horL);
             MainHLpList[k].Slope = slope;
-            SyncHlpItem(k);
             Invalidate();
         }
 
@@ -292,7 +288,6 @@ namespace WinCtls
         {
             int k = HlpIndexOf(horL);
             MainHLpList[k].Enable = bypass;
-            SyncHlpItem(k);
             Invalidate();
         }
 
@@ -362,39 +357,6 @@ namespace WinCtls
         private static int HlpIndexOf(string horL)
         {
             return horL == "H" ? 0 : 1;
-        }
-
-        private EqItem FindEqItem(int index)
-        {
-            return EqItems.Find(it => it.EqIndex == index);
-        }
-
-        private HlpItem FindHlpItem(int k)
-        {
-            return HlpItems.Find(it => HlpIndexOf(it.HorL) == k);
-        }
-
-        private void SyncEqItem(int index)
-        {
-            EqItem item = FindEqItem(index);
-            if (item == null)
-                return;
-            Peq p = MainPeqList[index];
-            item.Fc = p.Fc;
-            item.Gain = p.Gain;
-            item.Q = p.Q;
-            item.Type = p.Type;
-            item.Bypass = p.Bypass;
-        }
-
-        private void SyncHlpItem(int k)
-        {
-            HlpItem item = FindHlpItem(k);
-            if (item == null)
-                return;
-            item.Fc = (ushort)Math.Max(0, Math.Min(ushort.MaxValue, MainHLpList[k].Fc));
-            item.Slope = MainHLpList[k].Slope;
-            item.Bypass = MainHLpList[k].Enable;
         }
 
         /// <summary>
@@ -673,7 +635,6 @@ namespace WinCtls
                 float db = Math.Max(MinGain, Math.Min(MaxGain, YToGain(y)));
                 MainPeqList[_currEqIndex].Fc = (uint)hz;
                 MainPeqList[_currEqIndex].Gain = (float)Math.Round(db, 1);
-                SyncEqItem(_currEqIndex);
                 Invalidate();
                 PeqMoved?.Invoke(this, EventArgs.Empty);
             }
@@ -681,7 +642,6 @@ namespace WinCtls
             {
                 int k = HlpIndexOf(SelectedHlpItem.HorL);
                 MainHLpList[k].Fc = hz;
-                SyncHlpItem(k);
                 Invalidate();
                 HlpMoved?.Invoke(this, EventArgs.Empty);
             }

@@ -4,7 +4,8 @@ namespace WinCtls
 {
     /// <summary>
     /// The HPF ("H") or LPF ("L") handle on the EqualizerList curve. HorL tells which filter it
-    /// moves; the graph keeps Fc, Slope and Bypass in step and sets Rectangle where it draws it.
+    /// moves; the graph draws it from MainHLpList and sets Rectangle where it draws it (Fc,
+    /// Slope and Bypass hold what the designer gives and are not kept in step).
     /// </summary>
     public class HlpItem
     {

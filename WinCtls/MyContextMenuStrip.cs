@@ -43,12 +43,6 @@ namespace WinCtls
             Renderer = new MenuRenderer(this);
         }
 
-        public MyContextMenuStrip(IContainer container)
-            : this()
-        {
-            container.Add(this);
-        }
-
         #region 属性
 
         [Category("附加属性")]

@@ -69,7 +69,6 @@ namespace AppClient.Tests
             Assert.Equal(new[] { 1, 1, 1 }, new[] { pressed, moved, up });
             Assert.InRange(eq.MainPeqList[0].Fc, 3900u, 4100u);
             Assert.InRange(eq.MainPeqList[0].Gain, 5.7f, 6.3f);
-            Assert.Equal(eq.MainPeqList[0].Fc, eq.EqItems[0].Fc);
         }
     }
 }
