@@ -8,9 +8,9 @@ namespace WinCtls
     /// <summary>
     /// What the channel faders MyNiceTextBar and MyDrcControl share: the vertical fader and the
     /// value box under it (a user edit of either moves the other, then OnValueChanged), the
-    /// title box, the frame that marks the channel being edited, and the plain tick and
-    /// identity properties. Each control adds the two to its Controls in its own order, with
-    /// its own buttons and boxes, lays them out and raises its own ValueChanged.
+    /// title box and its look, the frame that marks the channel being edited, ValueChanged and
+    /// the plain tick and identity properties. Each control adds the two to its Controls in
+    /// its own order, with its own buttons and boxes, and lays them out.
     /// </summary>
     public abstract class FaderControl : UserControl
     {
@@ -33,6 +33,11 @@ namespace WinCtls
         private int _tickStep = 1;
         private object _controlIndex;
         private TickStyle _tickStyle = TickStyle.None;
+        private Color _textColor = Color.FromArgb(126, 126, 126);
+        private Color _titleBoxColor = Color.FromArgb(128, 208, 255);
+        private Font _textFont = new Font(SystemFonts.DefaultFont.FontFamily, 9.5f, FontStyle.Bold);
+        private int _upDownTextWith = 70;
+        private string _channelName = "";
 
         #endregion
 
@@ -95,10 +100,14 @@ namespace WinCtls
             }
         }
 
-        /// <summary>
-        /// Raises the control's ValueChanged.
-        /// </summary>
-        protected abstract void OnValueChanged(EventArgs e);
+        [Category("附加属性"), Description("用户修改参数时触发")]
+        public event EventHandler ValueChanged;
+
+        protected void OnValueChanged(EventArgs e)
+        {
+            if (ValueChanged != null)
+                ValueChanged(this, e);
+        }
 
         private void box_ValueChanged(object sender, EventArgs e)
         {
@@ -125,6 +134,75 @@ namespace WinCtls
                 _activity = value;
                 Invalidate(false);
             }
+        }
+
+        [Category("附加属性"), Description("数值框宽度")]
+        public int UpDownTextWith
+        {
+            get { return _upDownTextWith; }
+            set
+            {
+                _upDownTextWith = value;
+                PerformLayout();
+            }
+        }
+
+        [Category("附加属性"), Description("通道名称")]
+        public string ChannelName
+        {
+            get { return _channelName; }
+            set
+            {
+                _channelName = value ?? "";
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性")]
+        public Color TextColor
+        {
+            get { return _textColor; }
+            set
+            {
+                _textColor = value;
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性")]
+        public Font TextFont
+        {
+            get { return _textFont; }
+            set
+            {
+                _textFont = value;
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性")]
+        public Color TitleBoxColor
+        {
+            get { return _titleBoxColor; }
+            set
+            {
+                _titleBoxColor = value;
+                Invalidate(false);
+            }
+        }
+
+        [Category("附加属性")]
+        public Color TrackBarColor
+        {
+            get { return _fader.TrackColor; }
+            set { _fader.TrackColor = value; }
+        }
+
+        [Category("附加属性")]
+        public Color TrackBarBackColor
+        {
+            get { return _fader.TrackBackColor; }
+            set { _fader.TrackBackColor = value; }
         }
 
         public bool ShowBtnBorder
@@ -183,13 +261,13 @@ namespace WinCtls
         /// Clears the control and draws the title box: the channel name, or Text when that is
         /// empty, in the active colour while the channel is being edited.
         /// </summary>
-        protected void PaintTitle(Graphics g, string channelName, Font font, Color boxColor, Color textColor)
+        protected void PaintTitle(Graphics g)
         {
             g.Clear(BackColor);
-            string title = channelName.Length > 0 ? channelName : Text;
+            string title = _channelName.Length > 0 ? _channelName : Text;
             Rectangle titleBox = new Rectangle(2, 2, ClientSize.Width - 4, TitleHeight);
-            RenderHelper.DrawTitle(g, titleBox, title, font, boxColor,
-                _activity ? ControlMess.ActiveTextColor : textColor);
+            RenderHelper.DrawTitle(g, titleBox, title, _textFont, _titleBoxColor,
+                _activity ? ControlMess.ActiveTextColor : _textColor);
         }
 
         /// <summary>

@@ -43,11 +43,6 @@ namespace WinCtls
         private bool _isByPass;
         private bool _buttonImage;
         private Color _buttonColor = Color.FromArgb(128, 208, 255);
-        private Color _textColor = Color.FromArgb(126, 126, 126);
-        private Color _titleBoxColor = Color.FromArgb(128, 208, 255);
-        private Font _textFont = new Font(SystemFonts.DefaultFont.FontFamily, 9.5f, FontStyle.Bold);
-        private int _upDownTextWith = 70;
-        private string _channelName = "";
         private object _fixValues;
         private TickMode _tickType;
         private TitleMode _titleType;
@@ -279,58 +274,6 @@ namespace WinCtls
             }
         }
 
-        public string ChannelName
-        {
-            get { return _channelName; }
-            set
-            {
-                _channelName = value ?? "";
-                Invalidate(false);
-            }
-        }
-
-        public Color TextColor
-        {
-            get { return _textColor; }
-            set
-            {
-                _textColor = value;
-                Invalidate(false);
-            }
-        }
-
-        public Font TextFont
-        {
-            get { return _textFont; }
-            set
-            {
-                _textFont = value;
-                Invalidate(false);
-            }
-        }
-
-        public Color TitleBoxColor
-        {
-            get { return _titleBoxColor; }
-            set
-            {
-                _titleBoxColor = value;
-                Invalidate(false);
-            }
-        }
-
-        public Color TrackBarColor
-        {
-            get { return _fader.TrackColor; }
-            set { _fader.TrackColor = value; }
-        }
-
-        public Color TrackBarBackColor
-        {
-            get { return _fader.TrackBackColor; }
-            set { _fader.TrackBackColor = value; }
-        }
-
         public Color ButtonColor
         {
             get { return _buttonColor; }
@@ -352,16 +295,6 @@ namespace WinCtls
         {
             get { return _btnBypass.Font; }
             set { _btnBypass.Font = value; }
-        }
-
-        public int UpDownTextWith
-        {
-            get { return _upDownTextWith; }
-            set
-            {
-                _upDownTextWith = value;
-                PerformLayout();
-            }
         }
 
         public bool ButttonImage
@@ -392,17 +325,8 @@ namespace WinCtls
 
         #region 事件
 
-        [Category("附加属性"), Description("用户修改参数时触发")]
-        public event EventHandler ValueChanged;
-
         [Category("附加属性"), Description("ByPass按钮事件")]
         public event EventHandler ByPassButtonClick;
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            if (ValueChanged != null)
-                ValueChanged(this, e);
-        }
 
         private void param_ValueChanged(object sender, EventArgs e)
         {
@@ -454,7 +378,7 @@ namespace WinCtls
                 return;
             int w = ClientSize.Width;
             int h = ClientSize.Height;
-            int boxWidth = Math.Min(_upDownTextWith, w - 8);
+            int boxWidth = Math.Min(UpDownTextWith, w - 8);
             int left = (w - boxWidth) / 2;
 
             int y = h - ButtonHeight - 4;
@@ -476,12 +400,12 @@ namespace WinCtls
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            PaintTitle(g, _channelName, _textFont, _titleBoxColor, _textColor);
+            PaintTitle(g);
 
             foreach (MyUpDownText box in ParamBoxes())
             {
                 Rectangle caption = new Rectangle(box.Left, box.Top - CaptionHeight, box.Width, CaptionHeight);
-                TextRenderer.DrawText(g, Caption(box), Font, caption, _textColor,
+                TextRenderer.DrawText(g, Caption(box), Font, caption, TextColor,
                     TextFormatFlags.HorizontalCenter | TextFormatFlags.Bottom | TextFormatFlags.SingleLine);
             }
             PaintActivity(g);

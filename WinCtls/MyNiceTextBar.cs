@@ -32,12 +32,7 @@ namespace WinCtls
         private bool _buttonImage;
         private bool _showSpeak;
         private Color _buttonColor = Color.FromArgb(128, 208, 255);
-        private Color _textColor = Color.FromArgb(126, 126, 126);
-        private Color _titleBoxColor = Color.FromArgb(128, 208, 255);
-        private Font _textFont = new Font(SystemFonts.DefaultFont.FontFamily, 9.5f, FontStyle.Bold);
         private int _tickLargeStep = 1;
-        private int _upDownTextWith = 70;
-        private string _channelName = "";
         private byte _muteValue;
         private byte _phaseValue;
         private TickMode _tickType;
@@ -119,17 +114,6 @@ namespace WinCtls
             set { _box.ShowUpDown = value; }
         }
 
-        [Category("附加属性"), Description("数值框宽度")]
-        public int UpDownTextWith
-        {
-            get { return _upDownTextWith; }
-            set
-            {
-                _upDownTextWith = value;
-                PerformLayout();
-            }
-        }
-
         [Category("附加属性"), Description("静音 0/1")]
         public byte MuteValue
         {
@@ -155,64 +139,6 @@ namespace WinCtls
         #endregion
 
         #region 外观属性
-
-        [Category("附加属性"), Description("通道名称")]
-        public string ChannelName
-        {
-            get { return _channelName; }
-            set
-            {
-                _channelName = value ?? "";
-                Invalidate(false);
-            }
-        }
-
-        [Category("附加属性")]
-        public Color TextColor
-        {
-            get { return _textColor; }
-            set
-            {
-                _textColor = value;
-                Invalidate(false);
-            }
-        }
-
-        [Category("附加属性")]
-        public Font TextFont
-        {
-            get { return _textFont; }
-            set
-            {
-                _textFont = value;
-                Invalidate(false);
-            }
-        }
-
-        [Category("附加属性")]
-        public Color TitleBoxColor
-        {
-            get { return _titleBoxColor; }
-            set
-            {
-                _titleBoxColor = value;
-                Invalidate(false);
-            }
-        }
-
-        [Category("附加属性")]
-        public Color TrackBarColor
-        {
-            get { return _fader.TrackColor; }
-            set { _fader.TrackColor = value; }
-        }
-
-        [Category("附加属性")]
-        public Color TrackBarBackColor
-        {
-            get { return _fader.TrackBackColor; }
-            set { _fader.TrackBackColor = value; }
-        }
 
         [Category("附加属性")]
         public Color ButtonColor
@@ -282,9 +208,6 @@ namespace WinCtls
 
         #region 事件
 
-        [Category("附加属性"), Description("用户拖动推子或修改数值时触发")]
-        public event EventHandler ValueChanged;
-
         [Category("附加属性"), Description("推子拖动结束时触发")]
         public event MouseEventHandler BarMouseUp;
 
@@ -293,12 +216,6 @@ namespace WinCtls
 
         [Category("附加属性"), Description("单击反相按钮时触发")]
         public event EventHandler PhaseButtonClick;
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            if (ValueChanged != null)
-                ValueChanged(this, e);
-        }
 
         private void fader_MouseUp(object sender, MouseEventArgs e)
         {
@@ -342,7 +259,7 @@ namespace WinCtls
             base.OnLayout(e);
             int w = ClientSize.Width;
             int h = ClientSize.Height;
-            int boxWidth = Math.Min(_upDownTextWith, w - 8);
+            int boxWidth = Math.Min(UpDownTextWith, w - 8);
             int left = (w - boxWidth) / 2;
 
             int y = h - ButtonHeight - 4;
@@ -358,7 +275,7 @@ namespace WinCtls
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            PaintTitle(e.Graphics, _channelName, _textFont, _titleBoxColor, _textColor);
+            PaintTitle(e.Graphics);
             PaintActivity(e.Graphics);
         }
 
