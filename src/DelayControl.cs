@@ -128,7 +128,7 @@ namespace AppClient
                 btn_Bypass.BaseColor = _bypass == 1 ? Color.Red : Color.FromArgb(128, 208, 255);
             }
         }
-        private float _maxValue = 10;
+        private float _maxValue = 20;
         [Category("附加属性"), DefaultValue(20)]
         [Description("最大值")]
         public float MaxValue
@@ -146,7 +146,7 @@ namespace AppClient
             }
         }
 
-        private float _minValue = 1;
+        private float _minValue = 0;
         [Category("附加属性"), DefaultValue(0)]
         [Description("最小值")]
         public float MinValue
@@ -254,18 +254,18 @@ namespace AppClient
             // Header strip inset 2 px from the edges. For example, a 119 px wide control with text
             // 15 px high gives a 115 × 20 box.
             Rectangle titleBox = new Rectangle(2, 2, this.Width - 4, (Int32)(strHeight + 5));
-            g.FillRectangle(new SolidBrush(_titleBoxColor), titleBox);
+            using (SolidBrush titleBrush = new SolidBrush(_titleBoxColor)) g.FillRectangle(titleBrush, titleBox);
             StringFormat format = new StringFormat(StringFormatFlags.FitBlackBox);
             format.Alignment = StringAlignment.Center;
             format.LineAlignment = StringAlignment.Center;
             // While active, the title uses ControlMess.ActiveTextColor instead of TextColor.
             if (!_activity)
             {
-                g.DrawString(this.Text, _textFont, new SolidBrush(_textColor), new RectangleF((Width - strWidth) / 2, 5, strWidth, strHeight), format);
+                using (SolidBrush textBrush = new SolidBrush(_textColor)) g.DrawString(this.Text, _textFont, textBrush, new RectangleF((Width - strWidth) / 2, 5, strWidth, strHeight), format);
             }
             else
             {
-                g.DrawString(this.Text, _textFont, new SolidBrush(ControlMess.ActiveTextColor), new RectangleF((Width - strWidth) / 2, 5, strWidth, strHeight), format);
+                using (SolidBrush textBrush = new SolidBrush(ControlMess.ActiveTextColor)) g.DrawString(this.Text, _textFont, textBrush, new RectangleF((Width - strWidth) / 2, 5, strWidth, strHeight), format);
             }
             format.Dispose();
 

@@ -18,6 +18,7 @@ namespace AppClient
             {
                 components.Dispose();
             }
+            if (disposing) Cmenu.Dispose();
             base.Dispose(disposing);
         }
 

@@ -55,6 +55,11 @@ namespace AppClient
             {
                 _unit = value;
                 txt_value.Unit = _unit;
+                // The box shows the value, limits and step in the new unit; the fields stay in ms.
+                txt_value.Increment = MsToOther(_stepvalue, _unit);
+                txt_value.MaxValue = MsToOther(_maxvalue, _unit);
+                txt_value.MinValue = MsToOther(_minValue, _unit);
+                txt_value.Value = MsToOther(_value, _unit);
             }
         }
 
@@ -425,31 +430,32 @@ namespace AppClient
             return ms;
         }
         /// <summary>
-        /// Rounds oldVal to two decimals; num × 100 / _fs cancels the _fs factor. If the result
-        /// equals the rounded value one step below or above, it keeps walking oldVal by StepValue
-        /// in the symbol's direction. Walking down stops once oldVal goes below 0 and returns the
-        /// last rounded value.
+        /// Snaps oldVal to whole samples at _fs and rounds it to two decimals. If the result
+        /// equals the rounded value one step below or above, it keeps walking oldVal by the step
+        /// in the symbol's direction. The step is at least 0.01, the precision compared. Walking
+        /// down stops once oldVal goes below 0 and returns the last rounded value.
         /// </summary>
         private float GetValidValue(float oldVal, string symbol)
         {
             float num2;
+            float step = Math.Max(StepValue, 0.01f);
             while (true)
             {
                 float num = oldVal * _fs;
-                num2 = Convert.ToSingle(Math.Round((double)(num * 100f / _fs)) / 100.00);
-                float num3 = Convert.ToSingle(Math.Round((double)(oldVal - StepValue), 2));
-                float num4 = Convert.ToSingle(Math.Round((double)(oldVal + StepValue), 2));
+                num2 = Convert.ToSingle(Math.Round(Math.Round((double)num) * 100f / _fs) / 100.00);
+                float num3 = Convert.ToSingle(Math.Round((double)(oldVal - step), 2));
+                float num4 = Convert.ToSingle(Math.Round((double)(oldVal + step), 2));
                 if (num2 != num3 && num2 != num4)
                 {
                     break;
                 }
                 if (symbol == "+")
                 {
-                    oldVal += StepValue;
+                    oldVal += step;
                 }
                 else
                 {
-                    oldVal -= StepValue;
+                    oldVal -= step;
                     if (oldVal < 0f)
                     {
                         return num2;

@@ -239,7 +239,7 @@ namespace AppClient
         private void tm_Send_Elapsed(object sender, ElapsedEventArgs e)
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][_eqIndex], (byte)0x06, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][tm_Send.EqIndex], (byte)0x06, false);
             tm_Send.Enabled = false;
         }
 
@@ -262,7 +262,7 @@ namespace AppClient
             eqc.FreqValue = dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Fc;
             eqc.GainValue = dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Gain;
             eqc.QValue = dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Q;
-            eqc.TypeValue = dm.PeqList[_hotChn][_eqIndex].Peq.Type;
+            eqc.TypeValue = dm.PeqList[_hotChn][ind].Peq.Type;
             tm_Send.EqIndex = ind;
             // During a drag the model and row are updated on every move, but sending waits for the
             // timer. The Elapsed handler sends one frame and turns the timer off, so the next move
@@ -340,6 +340,7 @@ namespace AppClient
             for (int i = 0; i < dm.PeqList[_hotChn].Length; i++)
             {
                 EqControl eqc = pnl_Eq.Controls["eqc_" + i] as EqControl;
+                if (eqc == null) continue;
                 // This toggles all bands. If every band is bypassed, all are turned on. Otherwise,
                 // even when only some are bypassed, all are bypassed.
                 if (Eq.AllByPass)//如果全部ByPass
@@ -389,6 +390,7 @@ namespace AppClient
             for (int i = 0; i < dm.PeqList[_hotChn].Length; i++)
             {
                 EqControl eqc = pnl_Eq.Controls["eqc_" + i] as EqControl;
+                if (eqc == null) continue;
                 // Q input is switched on again before the default values are written to the row.
                 eqc.QEnable = true;
                 DataRow[] rsByP = dt.Select(rows + " and parmname='Bypass'");

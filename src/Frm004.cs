@@ -122,8 +122,9 @@ namespace AppClient
 
             // Route buttons are child controls of pBox, not drawn shapes. Taking them off repaints
             // pBox, so they are rebuilt only when the routes changed, or each paint starts the next.
+            // Disposing a button also takes it off pBox.
             bool rebuild = pBox.Controls.Count != _routelist.Count || _routelist.Exists(k => !pBox.Controls.ContainsKey(k));
-            if (rebuild) pBox.Controls.Clear();
+            if (rebuild) while (pBox.Controls.Count > 0) pBox.Controls[0].Dispose();
 
             Graphics g = e.Graphics;
 
@@ -185,7 +186,7 @@ namespace AppClient
                     // Route keys are "InN-OutM". This parse throws a FormatException if the part
                     // before '-' is not "In" followed by digits.
                     int curInputIndex = int.Parse(li[j - 1].Replace("In", ""));
-                    int curIndex = _inputlist.IndexOf(li[j - 1]);
+                    int curIndex = pnl_In.Controls.IndexOf(pnl_In.Controls[li[j - 1]]);
                     // li is sorted as strings, so the lowest numeric input is tracked separately.
                     // preIndex ends as the column of the lowest-numbered routed input, which is
                     // where the output's line starts. The 100 start value only has to exceed every
@@ -195,6 +196,7 @@ namespace AppClient
                         preInputIndex = curInputIndex;
                         preIndex = curIndex;
                     }
+                    if (!rebuild) continue;
 
                     MyLightButton ctrl = new MyLightButton();
                     ctrl.Name = li[j - 1] + "-" + opt.Name;
@@ -203,12 +205,12 @@ namespace AppClient
                     ctrl.HoverColor = ctrl.NormalColor;
                     ctrl.BorderColor = Color.Black;
                     ctrl.Location = new System.Drawing.Point(Convert.ToInt32(x2width + x1width * (curIndex + 1) - selBtnSize1 / 2), opt.Top + opt.Height / 2 - selBtnSize1 / 2 - pBox.Top);
-                    if (rebuild) pBox.Controls.Add(ctrl);
+                    pBox.Controls.Add(ctrl);
                 }
 
                 // The output line runs from the column of its lowest input to the right edge. With
                 // no routes, preIndex stays 0 and the line starts at the first divider.
-                g.DrawLine(new Pen(color, 2), (preIndex + 1) * x1width, opt.Top + opt.Height / 2 - pBox.Top, pBox.Width, opt.Top + opt.Height / 2 - pBox.Top + 1);
+                using (Pen linePen = new Pen(color, 2)) g.DrawLine(linePen, (preIndex + 1) * x1width, opt.Top + opt.Height / 2 - pBox.Top, pBox.Width, opt.Top + opt.Height / 2 - pBox.Top + 1);
 
             }
 

@@ -303,14 +303,14 @@ namespace AppClient
 
         #region -- tm_Send_Elapsed MYTimer Elapsed 事件 --
         /// <summary>
-        /// Sends the band at _eqIndex once, then stops, so a burst of drag events produces one
-        /// frame per 200 ms interval.
+        /// Sends the band at the timer's EqIndex once, then stops, so a burst of drag events
+        /// produces one frame per 200 ms interval.
         /// </summary>
         void tm_Send_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
 
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][_eqIndex], 6, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][tm_Send.EqIndex], 6, false);
 
             tm_Send.Enabled = false;
         }
@@ -333,7 +333,7 @@ namespace AppClient
             eqc.FreqValue = (float)dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Fc;
             eqc.GainValue = dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Gain;
             eqc.QValue = dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Q;
-            eqc.TypeValue = dm.PeqList[_hotChn][_eqIndex].Peq.Type;
+            eqc.TypeValue = dm.PeqList[_hotChn][eqIndex].Peq.Type;
 
             // Restarting the timer on each move defers sending until movement pauses; the final
             // value is also sent on mouse up.
@@ -349,8 +349,7 @@ namespace AppClient
 
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             int eqIndex = Eq.CurrEqIndex;
-            // Keeps _eqIndex in step with the curve selection so later timer sends target this
-            // band.
+            // Keeps _eqIndex in step with the curve selection.
             _eqIndex = eqIndex;
             EqControl eqcControl = pnl_Eq.Controls["eqc_" + Eq.CurrEqIndex] as EqControl;
             foreach (Control cc in pnl_Eq.Controls)
@@ -606,6 +605,7 @@ namespace AppClient
             for (int i = 0; i < dm.PeqList[_hotChn].Length; i++)
             {
                 EqControl eqc = pnl_Eq.Controls["eqc_" + i] as EqControl;
+                if (eqc == null) continue;
                 // If every band is bypassed, all are turned on; otherwise all are bypassed, even
                 // when only some were.
                 if (Eq.AllByPass)
@@ -654,6 +654,7 @@ namespace AppClient
             for (int i = 0; i < dm.PeqList[_hotChn].Length; i++)
             {
                 EqControl eqc = pnl_Eq.Controls["eqc_" + i] as EqControl;
+                if (eqc == null) continue;
                 // Q entry is re-enabled since the reset type may need it.
                 eqc.QEnable = true;
                 dr = dt.Select(module + " and parmname='Bypass'");

@@ -896,7 +896,7 @@ namespace AppClient
             this.eqc_8.ButtonFontColor = System.Drawing.SystemColors.ControlText;
             this.eqc_8.ByPassValue = 0;
             this.eqc_8.ChangeValue = AppClient.EqControl.ValueType.Type;
-            this.eqc_8.EqIndex = 4;
+            this.eqc_8.EqIndex = 8;
             this.eqc_8.FreqValue = 20F;
             this.eqc_8.GainIncrement = 0.1F;
             this.eqc_8.GainValue = 0F;
@@ -923,7 +923,7 @@ namespace AppClient
             this.eqc_7.ButtonFontColor = System.Drawing.SystemColors.ControlText;
             this.eqc_7.ByPassValue = 0;
             this.eqc_7.ChangeValue = AppClient.EqControl.ValueType.Type;
-            this.eqc_7.EqIndex = 4;
+            this.eqc_7.EqIndex = 7;
             this.eqc_7.FreqValue = 20F;
             this.eqc_7.GainIncrement = 0.1F;
             this.eqc_7.GainValue = 0F;
@@ -950,7 +950,7 @@ namespace AppClient
             this.eqc_6.ButtonFontColor = System.Drawing.SystemColors.ControlText;
             this.eqc_6.ByPassValue = 0;
             this.eqc_6.ChangeValue = AppClient.EqControl.ValueType.Type;
-            this.eqc_6.EqIndex = 4;
+            this.eqc_6.EqIndex = 6;
             this.eqc_6.FreqValue = 20F;
             this.eqc_6.GainIncrement = 0.1F;
             this.eqc_6.GainValue = 0F;
@@ -977,7 +977,7 @@ namespace AppClient
             this.eqc_5.ButtonFontColor = System.Drawing.SystemColors.ControlText;
             this.eqc_5.ByPassValue = 0;
             this.eqc_5.ChangeValue = AppClient.EqControl.ValueType.Type;
-            this.eqc_5.EqIndex = 4;
+            this.eqc_5.EqIndex = 5;
             this.eqc_5.FreqValue = 20F;
             this.eqc_5.GainIncrement = 0.1F;
             this.eqc_5.GainValue = 0F;

@@ -86,9 +86,10 @@ namespace AppClient
             dc.ClipList[dlc.Name].PeakDrc.Release = dlc.ReleaseValue;
 
             // 修改限幅器参数延时发送到下位机
+            // Channel holds a single name, so a frame still waiting for another output goes now.
+            if (tm_Send.Enabled && tm_Send.Channel != dlc.Name)
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.ClipList[tm_Send.Channel], Convert.ToByte(6), false);
             tm_Send.Channel = dlc.Name;
-            // Channel holds a single name, so if two outputs change before the timer fires, only
-            // the last one's limiter frame is sent from here.
             tm_Send.Enabled = true;
         }
 

@@ -313,10 +313,12 @@ namespace AppClient
             {
                 //序列化到文件
                 byte[] srcObj = ObjHelper.SerializeObject(fac);
-                FileStream sw = new FileStream(path, FileMode.Create);
-                sw.Write(srcObj, 0, srcObj.Length);
-                sw.Flush();
-                sw.Close();
+                using (FileStream sw = new FileStream(path, FileMode.Create))
+                {
+                    sw.Write(srcObj, 0, srcObj.Length);
+                    sw.Flush();
+                    sw.Close();
+                }
                 //提示
                 AppCommon.ShowTips("M0006");
             }

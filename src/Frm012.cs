@@ -77,7 +77,10 @@ namespace AppClient
             dc.NoiseGateList[dlc.Name].NoiseGate.Attack = dlc.AttackValue;
             dc.NoiseGateList[dlc.Name].NoiseGate.Release = dlc.ReleaseValue;
 
-            // 延时发送到下位机: a burst of edits goes out as one frame.
+            // 延时发送到下位机: a burst of edits goes out as one frame; one still waiting for
+            // the other input goes now.
+            if (tm_Send.Enabled && tm_Send.Channel != dlc.Name)
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.NoiseGateList[tm_Send.Channel], Convert.ToByte(6), false);
             tm_Send.Channel = dlc.Name;
             tm_Send.Enabled = true;
         }

@@ -352,7 +352,7 @@ namespace AppClient
             this.Invoke(new MethodInvoker(delegate()
             {
                 if (!(CSysMess.ModuleDt.ContainsKey((uint)inf.ProId) && CSysMess.DefValueDt.ContainsKey((uint)inf.ProId))) return;
-                string newKey = "";
+                string newKey = CSysMess.ProjectDt.Rows[0]["unit"].ToString();
                 this.InitiNewDev(bm, inf, newKey, true);
                 AppCommon.InilitiEqForm(CSysMess.CurDevRow);
                 SetState(CSysMess.ProjectDt.Rows[0]["guid"].ToString());
@@ -472,6 +472,8 @@ namespace AppClient
         
             DevMess mess = DevHelper.InlitDevMess(CSysMess.ModuleDt[(uint)devInf.ProId], CSysMess.DefValueDt[(uint)devInf.ProId], dr);
             dr["mess"] = mess;
+            foreach (string keyNm in inNames.Keys) mess.InputNames[keyNm] = inNames[keyNm];
+            foreach (string keyNm in outNames.Keys) mess.OutputNames[keyNm] = outNames[keyNm];
 
             mess.BaseMode = bm;
             mess.DevInf = devInf;
@@ -554,7 +556,7 @@ namespace AppClient
         /// </summary>
         private void FrmMain_SizeChanged(object sender, EventArgs e)
         {
-            if (this.WindowState != FormWindowState.Normal)
+            if (this.WindowState == FormWindowState.Minimized)
                 return;
             this.RefreshForm();
         }

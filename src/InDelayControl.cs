@@ -56,6 +56,11 @@ namespace AppClient
             {
                 _unit = value;
                 txt_value.Unit = _unit;
+                // The box shows the value, limits and step in the new unit; the fields stay in ms.
+                txt_value.Increment = MsToOther(_stepvalue, _unit);
+                txt_value.MaxValue = MsToOther(_maxvalue, _unit);
+                txt_value.MinValue = MsToOther(_minValue, _unit);
+                txt_value.Value = MsToOther(_value, _unit);
             }
         }
         private string _unit = "ms";
@@ -134,7 +139,7 @@ namespace AppClient
         /// </summary>
         [Category("附加属性")]
         [Description("只读")]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool ReadOnly
         {
             get { return _readOnly; }
@@ -287,9 +292,9 @@ namespace AppClient
         {
             base.OnSizeChanged(e);
             // The height always follows the text box. The width is never less than the label plus
-            // the text box plus 10 pixels.
+            // the text box plus the button plus 10 pixels.
             this.Height = this.txt_value.Height + 2;
-            if (this.Width < this.lbl_text.Width + this.txt_value.Width + 10) this.Width = this.lbl_text.Width + this.txt_value.Width + 10;
+            if (this.Width < this.lbl_text.Width + this.txt_value.Width + this.btn_Bypass.Width + 10) this.Width = this.lbl_text.Width + this.txt_value.Width + this.btn_Bypass.Width + 10;
             int width = this.Width;//宽度
             // The free width is split into three equal gaps around the button and the text box.
             // For example, 311 - 84 - 60 - 115 = 52 gives gaps of 17.
@@ -479,14 +484,16 @@ namespace AppClient
         /// <param name="symbol">+：增 -：减</param>
         private float GetValidValue(float oldVal, string symbol)
         {
+            // The step is at least 0.01, the precision the neighbours are compared at.
+            float step = Math.Max(StepValue, 0.01f);
             while (true)
             {
                 //1.定点数（延时采样频率*当前值）
                 float dSizeInt = oldVal * this._fs;
                 //2.计算当前可取的有效值（有效小数点后两位）
-                float isam = Convert.ToSingle(Math.Round((double)(dSizeInt * 100f / this._fs)) / 100d);
-                float val2 = Convert.ToSingle(Math.Round(oldVal - StepValue, 2));
-                float val3 = Convert.ToSingle(Math.Round(oldVal + StepValue, 2));
+                float isam = Convert.ToSingle(Math.Round(Math.Round((double)dSizeInt) * 100f / this._fs) / 100d);
+                float val2 = Convert.ToSingle(Math.Round(oldVal - step, 2));
+                float val3 = Convert.ToSingle(Math.Round(oldVal + step, 2));
                 // A rounded value is accepted unless it lands exactly one step above or below the
                 // input. If it does, the loop moves the input one step in the requested direction
                 // and tries again.
@@ -496,11 +503,11 @@ namespace AppClient
                 }
                 if (symbol == "+")
                 {
-                    oldVal += StepValue;
+                    oldVal += step;
                 }
                 else
                 {
-                    oldVal -= StepValue;
+                    oldVal -= step;
                     // When stepping down, the loop stops once the value goes below zero and
                     // returns the last rounded value. This stops the loop from running without end
                     // near the bottom of the range.
@@ -638,6 +645,7 @@ namespace AppClient
             {
                 components.Dispose();
             }
+            if (disposing) Cmenu.Dispose();
             base.Dispose(disposing);
         }
 

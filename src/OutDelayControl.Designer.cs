@@ -13,6 +13,7 @@ namespace AppClient {
             if(disposing && (components != null)) {
                 components.Dispose();
             }
+            if(disposing) Cmenu.Dispose();
             base.Dispose(disposing);
         }
 

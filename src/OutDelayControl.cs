@@ -64,6 +64,11 @@ namespace AppClient {
             set {
                 _unit = value;
                 this.txt_value.Unit = _unit;
+                // The box shows the value, limits and step in the new unit; the fields stay in ms.
+                this.txt_value.Increment = MsToOther(_stepvalue, _unit);
+                this.txt_value.MaxValue = MsToOther(_maxvalue, _unit);
+                this.txt_value.MinValue = MsToOther(_minValue, _unit);
+                this.txt_value.Value = MsToOther(_value, _unit);
             }
         }
 
@@ -271,9 +276,9 @@ namespace AppClient {
         protected override void OnSizeChanged(EventArgs e) {
             base.OnSizeChanged(e);
             // Height always follows the value box. Width is never allowed below the label plus the
-            // box plus a 10 px margin.
+            // box plus the button plus a 10 px margin.
             this.Height = this.txt_value.Height + 2;
-            if(this.Width < this.lbl_text.Width + this.txt_value.Width + 10) this.Width = this.lbl_text.Width + this.txt_value.Width + 10;
+            if(this.Width < this.lbl_text.Width + this.txt_value.Width + this.btn_Bypass.Width + 10) this.Width = this.lbl_text.Width + this.txt_value.Width + this.btn_Bypass.Width + 10;
             int w = this.Width;
             // The free width is split into equal gaps between the box, the button and the label.
             // The line sits behind them and spans everything except the label.
@@ -425,27 +430,28 @@ namespace AppClient {
 
         /// <summary>
         /// Snaps a delay in ms to the grid set by the sampling rate and rounds it to two decimals.
-        /// The loop walks the value one StepValue in the direction of travel while the rounded
-        /// result equals the value one step below or above. For example, with _fs = 48 and oldVal =
-        /// 1.004, old1 = 48.192 and valid = round(100.4)/100 = 1.00. This is compared with
-        /// round(1.004 - 0.01, 2) = 0.99 and round(1.014, 2) = 1.01, neither matches, so 1.00 is
-        /// returned.
+        /// The loop walks the value one step (StepValue, at least 0.01) in the direction of travel
+        /// while the rounded result equals the value one step below or above. For example, with
+        /// _fs = 48 and oldVal = 1.004, old1 = 48.192 snaps to 48 samples and valid =
+        /// round(48 × 100 / 48)/100 = 1.00. This is compared with round(1.004 - 0.01, 2) = 0.99
+        /// and round(1.014, 2) = 1.01, neither matches, so 1.00 is returned.
         /// </summary>
         private float GetValidValue(float oldVal , string symbol) {//48为固定的采样波特率，这里方便后面修改
             float old1;
             float valid;
+            float step = Math.Max(StepValue, 0.01f);
             while(true) {
                 old1 = oldVal * _fs;
-                valid = Convert.ToSingle((Math.Round(old1 * 100 / _fs)) / 100d);
-                float val1 = Convert.ToSingle(Math.Round(oldVal - StepValue, 2));
-                float val2 = Convert.ToSingle(Math.Round(oldVal + StepValue, 2));
+                valid = Convert.ToSingle((Math.Round(Math.Round(old1) * 100 / _fs)) / 100d);
+                float val1 = Convert.ToSingle(Math.Round(oldVal - step, 2));
+                float val2 = Convert.ToSingle(Math.Round(oldVal + step, 2));
                 if(valid != val1 && valid != val2) break;
                 //当新值等于小值时继续向下减，向上加，
                 if(symbol == "+") {
-                    oldVal += StepValue;
+                    oldVal += step;
                 }
                 else {
-                    oldVal -= StepValue;
+                    oldVal -= step;
                     // Going down stops once the value drops below zero, so the loop cannot run on
                     // past the bottom of the range.
                     if(oldVal < 0) return valid;

@@ -138,6 +138,25 @@ namespace AppClient.Tests
             Raise(frm, "mix_ItemClick", out2);
             Assert.NotEqual(before, Live(Mess.MixerList["In1-Out2"]).Mixer.Mute);
             WaitFor(() => Ui(() => { box.Refresh(); return box.Controls.ContainsKey("In1-Out2"); }) == (before == 1));
+
+            // With In0 routed nowhere, In1's buttons stay on In1's column; the old ones are disposed.
+            Control button = Ui(() => box.Controls["In1-Out0"]);
+            int left = Ui(() => button.Left);
+            string[] routed = Mess.MixerList.Keys.Where(k => k.StartsWith("In0-") && Mess.MixerList[k].Mixer.Mute == 0).ToArray();
+            Action toggle = () =>
+            {
+                foreach (string key in routed)
+                {
+                    MixControl output = Field<MixControl>(frm, key.Substring(4));
+                    Ui(() => output.CurrKey = "In0");
+                    Raise(frm, "mix_ItemClick", output);
+                }
+            };
+            toggle();
+            Ui(() => box.Refresh());
+            Assert.True(button.IsDisposed);
+            Assert.Equal(left, Ui(() => box.Controls["In1-Out0"].Left));
+            toggle();
         }
 
         [Fact]
@@ -171,6 +190,18 @@ namespace AppClient.Tests
             Ui(() => out2.IsByPass = !out2.IsByPass);
             Raise(frm, "dlc_ByPassButtonClick", out2);
             Assert.Equal(Ui(() => out2.IsByPass) ? 1u : 0u, Live(Mess.ClipBypassList["Out2"]).Bypass.BpValue);
+
+            // Two outputs changed before the send timer fires both reach the processor.
+            MyDrcControl out3 = frm.Controls["Out3"] as MyDrcControl;
+            Ui(() =>
+            {
+                out2.ReleaseValue = 200;
+                Raise(frm, "dlc_ValueChanged", out2);
+                out3.ReleaseValue = 250;
+                Raise(frm, "dlc_ValueChanged", out3);
+            });
+            WaitFor(() => Live(Mess.ClipList["Out3"]).PeakDrc.Release == 250);
+            Assert.Equal(200u, Live(Mess.ClipList["Out2"]).PeakDrc.Release);
         }
 
         [Fact]
@@ -192,6 +223,17 @@ namespace AppClient.Tests
             Raise(gate, "dlc_ValueChanged", in1);
             WaitFor(() => Live(Mess.NoiseGateList["In1"]).NoiseGate.Thrd == -40);
             Assert.Equal(20u, Live(Mess.NoiseGateList["In1"]).NoiseGate.Attack);
+
+            MyDrcControl in0 = gate.Controls["In0"] as MyDrcControl;
+            Ui(() =>
+            {
+                in1.ThrdValue = -30;
+                Raise(gate, "dlc_ValueChanged", in1);
+                in0.ThrdValue = -35;
+                Raise(gate, "dlc_ValueChanged", in0);
+            });
+            WaitFor(() => Live(Mess.NoiseGateList["In0"]).NoiseGate.Thrd == -35);
+            Assert.Equal(-30f, Live(Mess.NoiseGateList["In1"]).NoiseGate.Thrd);
         }
 
         [Fact]
