@@ -22,23 +22,32 @@ namespace AppClient.Tests
         [Fact]
         public void PastingAnOutputsFiltersCopiesItsBandsAndHpfLpfIntoTheOtherChannelOnly()
         {
-            DataRow row = TestDevice.NewRow();
-            DevMess mess = row["mess"] as DevMess;
-            mess.PeqList["Out0"][4].Peq.Gain = 7;
-            mess.HpfList["Out0"].Hlpf.Fc = 150;
-            AppCommon.PrasteFilter("CopyOutFilters_", row, "Out1");
-            Assert.Equal(0f, mess.PeqList["Out1"][4].Peq.Gain);
+            // The send thread, once started, would take the counted frames.
+            UsbDataSend.SetWait(true);
+            try
+            {
+                DataRow row = TestDevice.NewRow();
+                DevMess mess = row["mess"] as DevMess;
+                mess.PeqList["Out0"][4].Peq.Gain = 7;
+                mess.HpfList["Out0"].Hlpf.Fc = 150;
+                AppCommon.PrasteFilter("CopyOutFilters_", row, "Out1");
+                Assert.Equal(0f, mess.PeqList["Out1"][4].Peq.Gain);
 
-            AppCommon.CopyFilter("CopyOutFilters_", row, "Out0");
-            mess.PeqList["Out0"][4].Peq.Gain = 1;
-            AppCommon.PrasteFilter("CopyOutFilters_", row, "Out1");
-            Assert.Equal(7f, mess.PeqList["Out1"][4].Peq.Gain);
-            Assert.Equal(150u, mess.HpfList["Out1"].Hlpf.Fc);
-            Assert.Equal(5, mess.PeqList["Out1"][4].ModAddr);
-            Assert.Equal(1, mess.PeqList["Out1"][4].Chn);
-            Assert.Equal(1f, mess.PeqList["Out0"][4].Peq.Gain);
-            Assert.Equal(9 + 2, DataSend.DevFrameList[row["guid"].ToString()].Count);
-            lock (DataSend.DevFrameList) DataSend.DevFrameList.Remove(row["guid"].ToString());
+                AppCommon.CopyFilter("CopyOutFilters_", row, "Out0");
+                mess.PeqList["Out0"][4].Peq.Gain = 1;
+                AppCommon.PrasteFilter("CopyOutFilters_", row, "Out1");
+                Assert.Equal(7f, mess.PeqList["Out1"][4].Peq.Gain);
+                Assert.Equal(150u, mess.HpfList["Out1"].Hlpf.Fc);
+                Assert.Equal(5, mess.PeqList["Out1"][4].ModAddr);
+                Assert.Equal(1, mess.PeqList["Out1"][4].Chn);
+                Assert.Equal(1f, mess.PeqList["Out0"][4].Peq.Gain);
+                Assert.Equal(9 + 2, DataSend.DevFrameList[row["guid"].ToString()].Count);
+                lock (DataSend.DevFrameList) DataSend.DevFrameList.Remove(row["guid"].ToString());
+            }
+            finally
+            {
+                UsbDataSend.SetWait(false);
+            }
         }
 
         [Fact]
