@@ -30,7 +30,7 @@ namespace DevOpt
         }
 
         /// <summary>
-        /// Builds the frame and queues it. The flag is the callers'; every frame is queued alike.
+        /// Builds the frame and queues it. The flag is not used: every frame is queued alike.
         /// </summary>
         public static void BuildFrame(DataRow dev, object item, byte cmd, bool flag)
         {
