@@ -89,7 +89,7 @@ namespace WinCtls
                     v = _maxValue;
                 if (v < _minValue)
                     v = _minValue;
-                return (float)Math.Round((double)v, Math.Max(0, Math.Min(6, _places)));
+                return (float)Math.Round(v, Math.Max(0, Math.Min(6, _places)));
             }
             set
             {
