@@ -212,12 +212,10 @@ namespace AppClient
                     Value = delayTime.Value;
                     break;
                 case "cm":
-                    float valCm = AppCommon.OtherToMs(delayTime.Value, "cm");
-                    Value = valCm;
+                    Value = AppCommon.OtherToMs(delayTime.Value, "cm");
                     break;
                 case "in":
-                    float valIn = AppCommon.OtherToMs(delayTime.Value, "in");
-                    Value = valIn;
+                    Value = AppCommon.OtherToMs(delayTime.Value, "in");
                     break;
             }
 

@@ -103,8 +103,7 @@ namespace AppClient
                 string format = "0.".PadRight(txt_value.Places + 2, '0');
                 _value = float.Parse(validValue.ToString(format));
                 // The field always holds milliseconds; only the text box shows the selected unit.
-                float value3 = MsToOther(_value, txt_value.Unit);
-                txt_value.Value = value3;
+                txt_value.Value = MsToOther(_value, txt_value.Unit);
             }
         }
 
@@ -327,8 +326,7 @@ namespace AppClient
         /// </summary>
         private void txt_value_ValueChanged(object sender, EventArgs e)
         {
-            float ms = OtherToMs(txt_value.Value, txt_value.Unit);
-            Value = ms;
+            Value = OtherToMs(txt_value.Value, txt_value.Unit);
             if (ValueChanged != null)
                 ValueChanged(this, e);
         }

@@ -109,8 +109,7 @@ namespace AppClient
                 // that float steps leave behind.
                 _value = float.Parse(val.ToString(format)); ;
                 // _value always holds milliseconds. Only the text box shows the converted figure.
-                float displayVal = MsToOther(_value, this.txt_value.Unit);
-                this.txt_value.Value = displayVal;
+                this.txt_value.Value = MsToOther(_value, this.txt_value.Unit);
             }
         }
         //默认值0
@@ -360,8 +359,7 @@ namespace AppClient
             // The text box value is in the displayed unit. It is turned back into ms before
             // passing through the Value setter for clamping and snapping. ValueChanged is raised
             // on every change of the text box.
-            float sValue = OtherToMs(this.txt_value.Value, this.txt_value.Unit);
-            this.Value = sValue;
+            this.Value = OtherToMs(this.txt_value.Value, this.txt_value.Unit);
             if (this.ValueChanged != null ) this.ValueChanged(this, e);
 
         }

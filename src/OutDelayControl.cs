@@ -111,8 +111,7 @@ namespace AppClient {
                 _value = float.Parse(v.ToString(_ss));
                 // _value is always kept in ms. The box shows it in the current unit, so it is
                 // converted on every set.
-                float _ds = MsToOther(_value, this.txt_value.Unit);
-                this.txt_value.Value = _ds;
+                this.txt_value.Value = MsToOther(_value, this.txt_value.Unit);
 
             }
         }
@@ -331,8 +330,7 @@ namespace AppClient {
         /// the box.
         /// </summary>
         private void txt_value_ValueChanged(object sender , EventArgs e) {
-            float _ms = OtherToMs(txt_value.Value, txt_value.Unit);
-            Value = _ms;
+            Value = OtherToMs(txt_value.Value, txt_value.Unit);
             if(ValueChanged != null) ValueChanged(this, e);
         }
 
