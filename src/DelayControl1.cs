@@ -435,15 +435,15 @@ namespace AppClient
         /// </summary>
         private float GetValidValue(float oldVal, string symbol)
         {
-            float num2;
+            float valid;
             float step = Math.Max(StepValue, 0.01f);
             while (true)
             {
-                float num = oldVal * _fs;
-                num2 = Convert.ToSingle(Math.Round(Math.Round((double)num) * 100f / _fs) / 100.00);
-                float num3 = Convert.ToSingle(Math.Round((double)(oldVal - step), 2));
-                float num4 = Convert.ToSingle(Math.Round((double)(oldVal + step), 2));
-                if (num2 != num3 && num2 != num4)
+                float samples = oldVal * _fs;
+                valid = Convert.ToSingle(Math.Round(Math.Round((double)samples) * 100f / _fs) / 100.00);
+                float below = Convert.ToSingle(Math.Round((double)(oldVal - step), 2));
+                float above = Convert.ToSingle(Math.Round((double)(oldVal + step), 2));
+                if (valid != below && valid != above)
                 {
                     break;
                 }
@@ -456,11 +456,11 @@ namespace AppClient
                     oldVal -= step;
                     if (oldVal < 0f)
                     {
-                        return num2;
+                        return valid;
                     }
                 }
             }
-            return num2;
+            return valid;
         }
 
         [Description("选择项改变时触发"), Category("附加属性")]

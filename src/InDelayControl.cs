@@ -487,17 +487,17 @@ namespace AppClient
             while (true)
             {
                 //1.定点数（延时采样频率*当前值）
-                float dSizeInt = oldVal * this._fs;
+                float samples = oldVal * this._fs;
                 //2.计算当前可取的有效值（有效小数点后两位）
-                float isam = Convert.ToSingle(Math.Round(Math.Round((double)dSizeInt) * 100f / this._fs) / 100d);
-                float val2 = Convert.ToSingle(Math.Round(oldVal - step, 2));
-                float val3 = Convert.ToSingle(Math.Round(oldVal + step, 2));
+                float valid = Convert.ToSingle(Math.Round(Math.Round((double)samples) * 100f / this._fs) / 100d);
+                float below = Convert.ToSingle(Math.Round(oldVal - step, 2));
+                float above = Convert.ToSingle(Math.Round(oldVal + step, 2));
                 // A rounded value is accepted unless it lands exactly one step above or below the
                 // input. If it does, the loop moves the input one step in the requested direction
                 // and tries again.
-                if (isam != val2 && isam != val3)
+                if (valid != below && valid != above)
                 {
-                    return isam;
+                    return valid;
                 }
                 if (symbol == "+")
                 {
@@ -509,7 +509,7 @@ namespace AppClient
                     // When stepping down, the loop stops once the value goes below zero and
                     // returns the last rounded value. This stops the loop from running without end
                     // near the bottom of the range.
-                    if (oldVal < 0) return isam;
+                    if (oldVal < 0) return valid;
                 }
             }
         }

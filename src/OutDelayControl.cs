@@ -430,20 +430,20 @@ namespace AppClient {
         /// Snaps a delay in ms to the grid set by the sampling rate and rounds it to two decimals.
         /// The loop walks the value one step (StepValue, at least 0.01) in the direction of travel
         /// while the rounded result equals the value one step below or above. For example, with
-        /// _fs = 48 and oldVal = 1.004, old1 = 48.192 snaps to 48 samples and valid =
+        /// _fs = 48 and oldVal = 1.004, samples = 48.192 snaps to 48 samples and valid =
         /// round(48 × 100 / 48)/100 = 1.00. This is compared with round(1.004 - 0.01, 2) = 0.99
         /// and round(1.014, 2) = 1.01, neither matches, so 1.00 is returned.
         /// </summary>
         private float GetValidValue(float oldVal , string symbol) {//48为固定的采样波特率，这里方便后面修改
-            float old1;
+            float samples;
             float valid;
             float step = Math.Max(StepValue, 0.01f);
             while(true) {
-                old1 = oldVal * _fs;
-                valid = Convert.ToSingle((Math.Round(Math.Round(old1) * 100 / _fs)) / 100d);
-                float val1 = Convert.ToSingle(Math.Round(oldVal - step, 2));
-                float val2 = Convert.ToSingle(Math.Round(oldVal + step, 2));
-                if(valid != val1 && valid != val2) break;
+                samples = oldVal * _fs;
+                valid = Convert.ToSingle((Math.Round(Math.Round(samples) * 100 / _fs)) / 100d);
+                float below = Convert.ToSingle(Math.Round(oldVal - step, 2));
+                float above = Convert.ToSingle(Math.Round(oldVal + step, 2));
+                if(valid != below && valid != above) break;
                 //当新值等于小值时继续向下减，向上加，
                 if(symbol == "+") {
                     oldVal += step;
