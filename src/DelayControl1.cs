@@ -440,9 +440,9 @@ namespace AppClient
             while (true)
             {
                 float samples = oldVal * _fs;
-                valid = Convert.ToSingle(Math.Round(Math.Round((double)samples) * 100f / _fs) / 100.00);
-                float below = Convert.ToSingle(Math.Round((double)(oldVal - step), 2));
-                float above = Convert.ToSingle(Math.Round((double)(oldVal + step), 2));
+                valid = Convert.ToSingle(Math.Round(Math.Round(samples) * 100f / _fs) / 100.00);
+                float below = Convert.ToSingle(Math.Round(oldVal - step, 2));
+                float above = Convert.ToSingle(Math.Round(oldVal + step, 2));
                 if (valid != below && valid != above)
                 {
                     break;

@@ -489,7 +489,7 @@ namespace AppClient
                 //1.定点数（延时采样频率*当前值）
                 float samples = oldVal * this._fs;
                 //2.计算当前可取的有效值（有效小数点后两位）
-                float valid = Convert.ToSingle(Math.Round(Math.Round((double)samples) * 100f / this._fs) / 100d);
+                float valid = Convert.ToSingle(Math.Round(Math.Round(samples) * 100f / this._fs) / 100d);
                 float below = Convert.ToSingle(Math.Round(oldVal - step, 2));
                 float above = Convert.ToSingle(Math.Round(oldVal + step, 2));
                 // A rounded value is accepted unless it lands exactly one step above or below the
