@@ -381,22 +381,21 @@ namespace AppClient
         /// </summary>
         private float OtherToMs(float currentV, string unit)
         {
-            float temp = 1;
+            float factor;
             float ms = currentV;
-            float speed = 304.8f;
+            float mmPerFoot = 304.8f;
 
             switch (unit)
             {
                 case "ms":
-                    temp = 1;
                     break;
                 case "cm":
-                    temp = 1f / 340;
-                    ms = currentV * 10f * temp;
+                    factor = 1f / 340;
+                    ms = currentV * 10f * factor;
                     break;
                 case "ft":
-                    temp = speed / 340;
-                    ms = currentV * temp;
+                    factor = mmPerFoot / 340;
+                    ms = currentV * factor;
                     break;
             }
             return ms;
@@ -407,25 +406,24 @@ namespace AppClient
         /// </summary>
         private float MsToOther(float currentV, string unit)
         {
-            float temp = 1;
-            float ms = currentV;
-            float speed = 304.8f;
+            float factor;
+            float result = currentV;
+            float mmPerFoot = 304.8f;
 
             switch (unit)
             {
                 case "ms":
-                    temp = 1;
                     break;
                 case "cm":
-                    temp = 1f / 340;
-                    ms = currentV / temp / 10f;
+                    factor = 1f / 340;
+                    result = currentV / factor / 10f;
                     break;
                 case "ft":
-                    temp = speed / 340;
-                    ms = currentV / temp;
+                    factor = mmPerFoot / 340;
+                    result = currentV / factor;
                     break;
             }
-            return ms;
+            return result;
         }
         /// <summary>
         /// Snaps oldVal to whole samples at _fs and rounds it to two decimals. If the result

@@ -424,22 +424,21 @@ namespace AppClient
         private float OtherToMs(float currentV, string unit)
         {
             // 声速按340m/s计算，1ft=0.3048m
-            float bi = 1;
+            float factor;
             float ms = currentV;
-            float ratio = 304.8f;//0.3048m的比值扩1000倍
+            float mmPerFoot = 304.8f;//0.3048m的比值扩1000倍
             // Any unit other than "cm" or "ft" is returned unchanged and treated as ms.
             switch (unit)
             {
                 case "ms":
-                    bi = 1;
                     break;
                 case "cm":
-                    bi = 1f / 340;
-                    ms = currentV * 10f * bi;
+                    factor = 1f / 340;
+                    ms = currentV * 10f * factor;
                     break;
                 case "ft":
-                    bi = ratio / 340;
-                    ms = currentV * bi;
+                    factor = mmPerFoot / 340;
+                    ms = currentV * factor;
                     break;
             }
             return ms;
@@ -454,24 +453,23 @@ namespace AppClient
         private float MsToOther(float currentV, string unit)
         {
             // 声速按340m/s计算，1ft=0.3048m
-            float bi = 1;
-            float ms = currentV;
-            float ratio = 304.8f;//0.3048m的比值扩1000倍
+            float factor;
+            float result = currentV;
+            float mmPerFoot = 304.8f;//0.3048m的比值扩1000倍
             switch (unit)
             {
                 case "ms":
-                    bi = 1;
                     break;
                 case "cm":
-                    bi = 1f / 340;
-                    ms = currentV / bi / 10;
+                    factor = 1f / 340;
+                    result = currentV / factor / 10;
                     break;
                 case "ft":
-                    bi = ratio / 340;
-                    ms = currentV / bi;
+                    factor = mmPerFoot / 340;
+                    result = currentV / factor;
                     break;
             }
-            return ms;
+            return result;
         }
 
         /// <summary>

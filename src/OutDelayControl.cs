@@ -381,20 +381,19 @@ namespace AppClient {
         /// <param name="unit"></param>
         /// <returns></returns>
         private float OtherToMs(float currentV , string unit) {
-            float value1 = 1F;
+            float factor;
             float result = currentV;
-            float value2 = 304.8F;//1英尺=12英寸；1英寸=2.54厘米
+            float mmPerFoot = 304.8F;//1英尺=12英寸；1英寸=2.54厘米
             switch(unit) {
             case "ms":
-                value1 = 1;
                 break;
             case "cm":
-                value1 = 1 / 340F;//声
-                result = currentV * 10 * value1;
+                factor = 1 / 340F;//声
+                result = currentV * 10 * factor;
                 break;
             case "ft":
-                value1 = value2 / 340f;//声
-                result = currentV * value1;
+                factor = mmPerFoot / 340f;//声
+                result = currentV * factor;
                 break;
             }
             return result;
@@ -407,20 +406,19 @@ namespace AppClient {
         /// <param name="unit"></param>
         /// <returns></returns>
         private float MsToOther(float currentV , string unit) {
-            float value1 = 1F;
+            float factor;
             float result = currentV;
-            float value2 = 304.8F;//1英尺=12英寸；1英寸=2.54厘米
+            float mmPerFoot = 304.8F;//1英尺=12英寸；1英寸=2.54厘米
             switch(unit) {
             case "ms":
-                value1 = 1;
                 break;
             case "cm":
-                value1 = 1 / 340F;//声
-                result = (currentV / value1) / 10F;
+                factor = 1 / 340F;//声
+                result = (currentV / factor) / 10F;
                 break;
             case "ft":
-                value1 = value2 / 340f;//声
-                result = currentV / value1;
+                factor = mmPerFoot / 340f;//声
+                result = currentV / factor;
                 break;
             }
             return result;
