@@ -75,27 +75,27 @@ namespace AppClient
             // the user went.
             set
             {
-                float value2 = _value;
+                float newVal;
                 if (value < _minValue)
                 {
-                    value2 = _minValue;
+                    newVal = _minValue;
                 }
                 else if (value > _maxvalue)
                 {
-                    value2 = _maxvalue;
+                    newVal = _maxvalue;
                 }
                 else
                 {
-                    value2 = value;
+                    newVal = value;
                 }
                 float validValue;
-                if (value2 < _value)
+                if (newVal < _value)
                 {
-                    validValue = GetValidValue(value2, "-");
+                    validValue = GetValidValue(newVal, "-");
                 }
                 else
                 {
-                    validValue = GetValidValue(value2, "+");
+                    validValue = GetValidValue(newVal, "+");
                 }
                 // Builds a format with Places zeros, for example Places 2 → "0.00". Round-tripping
                 // through the string makes the stored ms value hold exactly the displayed

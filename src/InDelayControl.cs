@@ -76,31 +76,31 @@ namespace AppClient
             get { return _value; }
             set
             {
-                float tmpVal = _value;
+                float newVal;
                 // The value is clamped to the millisecond range first. MinValue and MaxValue are
                 // kept in ms whatever unit is on display.
                 if (value < _minValue)
                 {
-                    tmpVal = _minValue;
+                    newVal = _minValue;
                 }
                 else if (value > _maxvalue)
                 {
-                    tmpVal = _maxvalue;
+                    newVal = _maxvalue;
                 }
                 else
                 {
-                    tmpVal = value;
+                    newVal = value;
                 }
                 // The snap direction follows the clamped value against the old one, so stepping
                 // down never snaps back up to where it started.
                 float val = _value;
-                if (tmpVal < _value)
+                if (newVal < _value)
                 {
-                    val = GetValidValue(tmpVal, "-");
+                    val = GetValidValue(newVal, "-");
                 }
                 else
                 {
-                    val = GetValidValue(tmpVal, "+");
+                    val = GetValidValue(newVal, "+");
                 }
                 // 小数位扩2位
                 string format = "0.".PadRight(this.txt_value.Places + 2, '0');
