@@ -107,8 +107,8 @@ namespace AppClient {
                 // Builds a format of "0." followed by one zero per decimal place, for example
                 // "0.00" for Places = 2. The stored value is rounded to what the box shows, so
                 // _value and the text agree.
-                string _ss = "0.".PadRight(txt_value.Places + 2, '0');
-                _value = float.Parse(v.ToString(_ss));
+                string format = "0.".PadRight(txt_value.Places + 2, '0');
+                _value = float.Parse(v.ToString(format));
                 // _value is always kept in ms. The box shows it in the current unit, so it is
                 // converted on every set.
                 this.txt_value.Value = MsToOther(_value, this.txt_value.Unit);
@@ -352,17 +352,17 @@ namespace AppClient {
             this.Cmenu.Items.Clear();
             this.Cmenu.Height = 5;
             this.Cmenu.Width = this.txt_value.Width - 2;
-            string _ss = "0.".PadRight(txt_value.Places + 2, '0');
+            string format = "0.".PadRight(txt_value.Places + 2, '0');
             foreach(string x in this._unitList) {
                 ToolStripMenuItem item = new ToolStripMenuItem();
                 item.AutoSize = false;
                 item.Size = new System.Drawing.Size(this.Cmenu.Width - 1, 22);
                 float ds = this.MsToOther(this._value, x);
-                item.Text = ds.ToString(_ss) + x;
+                item.Text = ds.ToString(format) + x;
                 item.Name = x;
                 // The item keeps its formatted value so that choosing it sets the box to exactly
                 // the text shown.
-                item.Tag = ds.ToString(_ss);
+                item.Tag = ds.ToString(format);
                 this.Cmenu.Height += 22;
                 item.TextAlign = ContentAlignment.MiddleCenter;
                 item.Click += new EventHandler(item_Click);
