@@ -274,13 +274,13 @@ namespace AppClient
         /// </summary>
         private void Inilit()
         {
-            int temp = 4;
+            int gap = 4;
             if (Width < txt_value.Width)
                 Width = txt_value.Width;
-            Height = txt_value.Height + btn_Bypass.Height + temp + 5;
+            Height = txt_value.Height + btn_Bypass.Height + gap + 5;
 
             txt_value.Top = 0;
-            btn_Bypass.Top = txt_value.Bottom + temp;
+            btn_Bypass.Top = txt_value.Bottom + gap;
             btn_Bypass.Left = txt_value.Left + 1;
         }
         [Category("附加属性"), Description("ByPass按钮事件")]
