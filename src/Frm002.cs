@@ -180,7 +180,7 @@ namespace AppClient
                     , dm.PeqList[_hotChn][_eqIndex].Peq.Q
                     , dm.PeqList[_hotChn][_eqIndex].Peq.Bypass);
             // Each edit in a band row is sent to the device at once, one frame per band.
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][_eqIndex], (byte)0x06, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][_eqIndex], (byte)Req.SendCmd, false);
             //刷新ByPass值
             bool isAllByPass = true;
             // The graph shows all-bypass only when every band has a non-zero Bypass. An empty band
@@ -239,7 +239,7 @@ namespace AppClient
         private void tm_Send_Elapsed(object sender, ElapsedEventArgs e)
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][tm_Send.EqIndex], (byte)0x06, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][tm_Send.EqIndex], (byte)Req.SendCmd, false);
             tm_Send.Enabled = false;
         }
 
@@ -302,7 +302,7 @@ namespace AppClient
             dm.PeqList[_hotChn][ind].Peq.Gain = Eq.MainPeqList[ind].Gain;
             dm.PeqList[_hotChn][ind].Peq.Q = Eq.MainPeqList[ind].Q;
             dm.PeqList[_hotChn][ind].Peq.Type = Eq.MainPeqList[ind].Type;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][ind], (byte)0x06, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][ind], (byte)Req.SendCmd, false);
         }
 
         //鼠标右击事件
@@ -358,7 +358,7 @@ namespace AppClient
                     , dm.PeqList[_hotChn][i].Peq.Gain
                     , dm.PeqList[_hotChn][i].Peq.Q
                     , dm.PeqList[_hotChn][i].Peq.Bypass);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][i], (byte)0x06, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][i], (byte)Req.SendCmd, false);
             }
             // The flag is flipped after the loop, because the loop reads the old value for every
             // band.
@@ -414,7 +414,7 @@ namespace AppClient
                         , dm.PeqList[_hotChn][eqc.EqIndex].Peq.Q
                         , dm.PeqList[_hotChn][eqc.EqIndex].Peq.Bypass);
                 // Every band is sent separately, so one reset sends one frame per band.
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][i], (byte)0x06, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][i], (byte)Req.SendCmd, false);
             }
             Eq.AllByPass = false;
         }

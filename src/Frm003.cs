@@ -131,7 +131,7 @@ namespace AppClient
 
             // Sends only the toggled cell to the current device; the local state is changed first
             // so the frame carries the new Mute value.
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, __DevMess.MixerList[key], (byte)6, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, __DevMess.MixerList[key], (byte)Req.SendCmd, false);
             pBox.Invalidate();
         }
         #endregion

@@ -252,7 +252,7 @@ namespace AppClient
             Eq.SetEq(_eqIndex, dm.PeqList[_hotChn][_eqIndex].Peq.Type, dm.PeqList[_hotChn][_eqIndex].Peq.Fc, dm.PeqList[_hotChn][_eqIndex].Peq.Gain,
                 dm.PeqList[_hotChn][_eqIndex].Peq.Q, dm.PeqList[_hotChn][_eqIndex].Peq.Bypass);
             // Typed changes are sent at once, without the timer.
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][_eqIndex], 6, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][_eqIndex], (byte)Req.SendCmd, false);
 
             // Recomputed after every change so the global bypass state follows the individual band
             // buttons.
@@ -310,7 +310,7 @@ namespace AppClient
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
 
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][tm_Send.EqIndex], 6, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][tm_Send.EqIndex], (byte)Req.SendCmd, false);
 
             tm_Send.Enabled = false;
         }
@@ -377,7 +377,7 @@ namespace AppClient
 
             // Sends immediately on release so the last position reaches the device even if the
             // timer has not fired.
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][eqIndex], 6, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][eqIndex], (byte)Req.SendCmd, false);
         }
         #endregion
 
@@ -421,13 +421,13 @@ namespace AppClient
             {
                 dm.HpfList[_hotChn].Hlpf.Fc = (uint)Eq.MainHLpList[0].Fc;
                 txt_Freq_H.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
                 dm.LpfList[_hotChn].Hlpf.Fc = (uint)Eq.MainHLpList[1].Fc;
                 txt_Freq_L.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
 
         }
@@ -440,12 +440,12 @@ namespace AppClient
             if (tmHlp.HlpfType == "H")
             {
 
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
 
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
 
             // One frame per start, as with tm_Send.
@@ -481,7 +481,7 @@ namespace AppClient
                     btn_Bypass_H.Text = "OFF";
                 }
                 Eq.SetHlpBypass("H", dm.HpfList[_hotChn].Hlpf.Bypass);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
 
             }
             else
@@ -498,7 +498,7 @@ namespace AppClient
                     btn_Bypass_L.Text = "OFF";
                 }
                 Eq.SetHlpBypass("L", dm.LpfList[_hotChn].Hlpf.Bypass);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
 
             }
         }
@@ -520,7 +520,7 @@ namespace AppClient
                 // The value is stored as whole hertz.
                 dm.HpfList[_hotChn].Hlpf.Fc = Convert.ToUInt32(txt_Freq_H.Value);
                 Eq.SetHlpFc("H", (float)dm.HpfList[_hotChn].Hlpf.Fc);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
@@ -531,7 +531,7 @@ namespace AppClient
                 }
                 dm.LpfList[_hotChn].Hlpf.Fc = Convert.ToUInt32(txt_Freq_L.Value);
                 Eq.SetHlpFc("L", (float)dm.LpfList[_hotChn].Hlpf.Fc);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
 
         }
@@ -550,14 +550,14 @@ namespace AppClient
                 dm.HpfList[_hotChn].Hlpf.Type = (byte)hlp_Type_H.SelectedIndex;
                 byte cmdtype = Convert.ToByte(EqhltpList[dm.HpfList[_hotChn].Hlpf.Type], 16);
                 Eq.SetHlpSlope("H", cmdtype);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
                 dm.LpfList[_hotChn].Hlpf.Type = (byte)hlp_Type_L.SelectedIndex;
                 Byte cmdtype = Convert.ToByte(EqhltpList[dm.LpfList[_hotChn].Hlpf.Type], 16);
                 Eq.SetHlpSlope("L", cmdtype);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
 
 
@@ -622,7 +622,7 @@ namespace AppClient
                 dm.PeqList[_hotChn][i].Peq.Q, dm.PeqList[_hotChn][i].Peq.Bypass);
 
                 // One frame is sent per band.
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][i], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][i], (byte)Req.SendCmd, false);
             }
             // The flag flips after the loop so every band sees the same starting state.
             if (Eq.AllByPass)
@@ -675,7 +675,7 @@ namespace AppClient
 
                 Eq.SetEq(eqc.EqIndex, dm.PeqList[_hotChn][eqc.EqIndex].Peq.Type, dm.PeqList[_hotChn][eqc.EqIndex].Peq.Fc, dm.PeqList[_hotChn][eqc.EqIndex].Peq.Gain,
                    dm.PeqList[_hotChn][eqc.EqIndex].Peq.Q, dm.PeqList[_hotChn][eqc.EqIndex].Peq.Bypass);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][i], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[_hotChn][i], (byte)Req.SendCmd, false);
             }
             // Reset turns bypass off, so the global flag is cleared to match.
             Eq.AllByPass = false;

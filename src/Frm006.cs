@@ -83,7 +83,7 @@ namespace AppClient
             // once, with no delay to merge rapid edits.
             dc.DelayList[dlc.Name].Delay.Time = dlc.Value;
             // 修改延时参数并发送到下位机
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.DelayList[dlc.Name], Convert.ToByte(6), false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.DelayList[dlc.Name], (byte)Req.SendCmd, false);
 
         }
 
@@ -102,7 +102,7 @@ namespace AppClient
             dc.DelayList[dlc.Name].Delay.Bypass = dlc.Bypass;
 
             FrameBuild.BuildFrame(
-                CSysMess.CurDevRow, dc.DelayList[dlc.Name], Convert.ToByte(6), false);
+                CSysMess.CurDevRow, dc.DelayList[dlc.Name], (byte)Req.SendCmd, false);
         }
 
         #endregion

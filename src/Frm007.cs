@@ -88,7 +88,7 @@ namespace AppClient
             // 修改限幅器参数延时发送到下位机
             // Channel holds a single name, so a frame still waiting for another output goes now.
             if (tm_Send.Enabled && tm_Send.Channel != dlc.Name)
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.ClipList[tm_Send.Channel], Convert.ToByte(6), false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.ClipList[tm_Send.Channel], (byte)Req.SendCmd, false);
             tm_Send.Channel = dlc.Name;
             tm_Send.Enabled = true;
         }
@@ -105,7 +105,7 @@ namespace AppClient
             dc.ClipBypassList[dlc.Name].Bypass.BpValue = Convert.ToUInt32(dlc.IsByPass);
 
             FrameBuild.BuildFrame(
-                CSysMess.CurDevRow, dc.ClipBypassList[dlc.Name], Convert.ToByte(6), false);
+                CSysMess.CurDevRow, dc.ClipBypassList[dlc.Name], (byte)Req.SendCmd, false);
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace AppClient
             DevMess dc = (DevMess)((CSysMess.CurDevRow)["mess"]);
 
             // 编辑限幅器参数帧
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.ClipList[tm_Send.Channel], Convert.ToByte(6), false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.ClipList[tm_Send.Channel], (byte)Req.SendCmd, false);
             CSysMess.IsReadVu = true;
 
         }
