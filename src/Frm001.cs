@@ -49,11 +49,11 @@ namespace AppClient
             }
         }
 
-        string t;
+        string _hotChn;
         public string HotChn
         {
-            get { return t; }
-            set { t = value; }
+            get { return _hotChn; }
+            set { _hotChn = value; }
         }
 
         public void RefreshForm()
