@@ -66,7 +66,7 @@ namespace AppClient
         /// </summary>
         public void RefreshForm()
         {
-            DevMess __DevMess = (CSysMess.CurDevRow["mess"]) as DevMess;
+            DevMess mess = (CSysMess.CurDevRow["mess"]) as DevMess;
 
             // Clear every output's list first, otherwise routes muted since the last refresh would
             // stay drawn.
@@ -77,11 +77,11 @@ namespace AppClient
                 m.RouteList.Clear();
             }
 
-            foreach (string key in __DevMess.MixerList.Keys)
+            foreach (string key in mess.MixerList.Keys)
             {
                 // Only unmuted cells are drawn as routes, so Mute == 1 means the input does not
                 // feed that output.
-                if (__DevMess.MixerList[key].Mixer.Mute == 1) continue;
+                if (mess.MixerList[key].Mixer.Mute == 1) continue;
                 string[] sp = key.Split('-');
                 // The key's second '-' segment must equal a MixControl's Name ("Out0".."Out3"),
                 // because it is looked up by name in pnl_Mix; the toggle handler builds keys as
@@ -114,24 +114,24 @@ namespace AppClient
         {
             MixControl mix = sender as MixControl;
 
-            DevMess __DevMess = (CSysMess.CurDevRow["mess"]) as DevMess;
+            DevMess mess = (CSysMess.CurDevRow["mess"]) as DevMess;
 
             // The key must already exist in MixerList; the indexer throws on an unknown key.
             string key = mix.CurrKey + "-" + mix.OutKey;
 
             // Any Mute value other than 1 counts as unmuted and becomes 1.
-            if (__DevMess.MixerList[key].Mixer.Mute == 1)
+            if (mess.MixerList[key].Mixer.Mute == 1)
             {
-                __DevMess.MixerList[key].Mixer.Mute = 0;
+                mess.MixerList[key].Mixer.Mute = 0;
             }
             else
             {
-                __DevMess.MixerList[key].Mixer.Mute = 1;
+                mess.MixerList[key].Mixer.Mute = 1;
             }
 
             // Sends only the toggled cell to the current device; the local state is changed first
             // so the frame carries the new Mute value.
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, __DevMess.MixerList[key], (byte)Req.SendCmd, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.MixerList[key], (byte)Req.SendCmd, false);
             pBox.Invalidate();
         }
         #endregion
