@@ -52,10 +52,10 @@ namespace AppClient
             // Cleared first because Add below throws on a key that is already present.
             Eq.ColorList.Clear();
             // Only "Out" is stripped here, so this expects an output channel name.
-            int tmpindex = int.Parse(_hotChn.Replace("Out", ""));
+            int hotIndex = int.Parse(_hotChn.Replace("Out", ""));
             for (int i = 0; i < m.HpfList.Keys.Count; i++)
             {
-                if (tmpindex == i)
+                if (hotIndex == i)
                 {
                     Eq.MainCurveColor = colorlist[i];
                 }
@@ -77,9 +77,9 @@ namespace AppClient
             Eq.SetHlp("H", m.HpfList[_hotChn].Hlpf.Fc, HpfType, m.HpfList[_hotChn].Hlpf.Bypass);
             Eq.SetHlp("L", m.LpfList[_hotChn].Hlpf.Fc, LpfType, m.LpfList[_hotChn].Hlpf.Bypass);
 
-            tmpindex = int.Parse(_hotChn.Replace("Out", "")) + 1;
+            hotIndex = int.Parse(_hotChn.Replace("Out", "")) + 1;
             // Reads back the key written in the first loop, so Out2 uses ColorList[2].
-            Eq.MainCurveColor = Eq.ColorList[tmpindex - 1];
+            Eq.MainCurveColor = Eq.ColorList[hotIndex - 1];
 
             SetFilterList();
             foreach (HlpItem item in Eq.HlpItems)
@@ -97,10 +97,10 @@ namespace AppClient
             drs = drs = dt.Select("module='HPF' and chntype='Out' and parmname='Type' ");
             // fixedval holds names and codes split by '|': the part before goes to hltpList, the
             // part after to EqhltpList. Both parts are comma-separated.
-            string[] ss = drs[0]["fixedval"].ToString().Replace("\n", "").Split('|');
-            string[] ss1 = ss[0].Split(',');
-            hltpList = ss1.ToList<string>();
-            EqhltpList = ss[1].Split(',').ToList<string>();
+            string[] parts = drs[0]["fixedval"].ToString().Replace("\n", "").Split('|');
+            string[] typeNames = parts[0].Split(',');
+            hltpList = typeNames.ToList<string>();
+            EqhltpList = parts[1].Split(',').ToList<string>();
 
         }
         #endregion
@@ -110,30 +110,30 @@ namespace AppClient
             DevMess m = CSysMess.CurDevRow["mess"] as DevMess;
             // The keys are copied to an array because removing entries while enumerating the
             // dictionary would throw.
-            int[] tempinit = Eq.PeqList.Keys.ToArray<int>();
-            foreach (int HT in tempinit)
+            int[] keys = Eq.PeqList.Keys.ToArray<int>();
+            foreach (int key in keys)
             {
-                if (Eq.PeqList.ContainsKey(HT)) Eq.PeqList.Remove(HT);
-                if (Eq.HLpList.ContainsKey(HT)) Eq.HLpList.Remove(HT);
+                if (Eq.PeqList.ContainsKey(key)) Eq.PeqList.Remove(key);
+                if (Eq.HLpList.ContainsKey(key)) Eq.HLpList.Remove(key);
             }
             foreach (string chn in m.HpfList.Keys)
             {
-                int tmp = int.Parse(chn.Replace("Out", "").ToString());
+                int chnIndex = int.Parse(chn.Replace("Out", "").ToString());
                 // The selected channel is drawn as the main curve, so it is left out of the
                 // overlays.
                 if (chn == _hotChn) continue;
                 EqualizerList.Hlp[] hlps = new EqualizerList.Hlp[2];
                 hlps[1].Type = 1;
-                Eq.HLpList.Add(tmp, hlps);
+                Eq.HLpList.Add(chnIndex, hlps);
                 byte HpfType = Convert.ToByte(EqhltpList[m.HpfList[chn].Hlpf.Type], 16);
                 byte LpfType = Convert.ToByte(EqhltpList[m.LpfList[chn].Hlpf.Type], 16);
-                Eq.SetOtherHlp(tmp, "H", m.HpfList[chn].Hlpf.Fc, HpfType, m.HpfList[chn].Hlpf.Bypass);
-                Eq.SetOtherHlp(tmp, "L", m.LpfList[chn].Hlpf.Fc, LpfType, m.LpfList[chn].Hlpf.Bypass);
+                Eq.SetOtherHlp(chnIndex, "H", m.HpfList[chn].Hlpf.Fc, HpfType, m.HpfList[chn].Hlpf.Bypass);
+                Eq.SetOtherHlp(chnIndex, "L", m.LpfList[chn].Hlpf.Fc, LpfType, m.LpfList[chn].Hlpf.Bypass);
                 EqualizerList.Peq[] peqs = new EqualizerList.Peq[m.PeqList[chn].Length];
-                Eq.PeqList.Add(tmp, peqs);
+                Eq.PeqList.Add(chnIndex, peqs);
                 for (int j = 0; j < m.PeqList[chn].Length; j++)
                 {
-                    Eq.SetOtherEq(tmp, j, m.PeqList[chn][j].Peq.Type, m.PeqList[chn][j].Peq.Fc, m.PeqList[chn][j].Peq.Gain, m.PeqList[chn][j].Peq.Q, m.PeqList[chn][j].Peq.Bypass);
+                    Eq.SetOtherEq(chnIndex, j, m.PeqList[chn][j].Peq.Type, m.PeqList[chn][j].Peq.Fc, m.PeqList[chn][j].Peq.Gain, m.PeqList[chn][j].Peq.Q, m.PeqList[chn][j].Peq.Bypass);
                 }
             }
             Eq.Invalidate(false);
