@@ -164,8 +164,7 @@ namespace AppClient
             EqControl eqc = sender as EqControl;
             // The band index comes from the control name, so each panel control must keep the form
             // "eqc_N" with N matching its band.
-            int ind = int.Parse(eqc.Name.Replace("eqc_", ""));
-            _eqIndex = ind;
+            _eqIndex = int.Parse(eqc.Name.Replace("eqc_", ""));
             dm.PeqList[_hotChn][_eqIndex].Peq.Gain = eqc.GainValue;
             // Convert.ToUInt32 on a float rounds to the nearest whole number, with ties going to
             // the even one. So 20.5 becomes 20 and 21.5 becomes 22. A negative value throws.
@@ -198,11 +197,9 @@ namespace AppClient
         /// </summary>
         private void eqc_MouseDown(object sender, MouseEventArgs e)
         {
-            DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             EqControl eqc = sender as EqControl;
             //获取数组下标
-            int ind = int.Parse(eqc.Name.Replace("eqc_", ""));
-            _eqIndex = ind;
+            _eqIndex = int.Parse(eqc.Name.Replace("eqc_", ""));
             // The graph selection follows the clicked row, so that dragging on the graph edits the
             // same band.
             Eq.CurrEqIndex = _eqIndex;
@@ -273,10 +270,8 @@ namespace AppClient
         //按下
         private void Eq_EqPressed(object sender, EventArgs e)
         {
-            DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             // 根据内存值更新eqcontrol
-            int ind = Eq.CurrEqIndex;
-            _eqIndex = ind;
+            _eqIndex = Eq.CurrEqIndex;
             EqControl eqc = pnl_Eq.Controls["eqc_" + Eq.CurrEqIndex] as EqControl;
             foreach (Control ctr in pnl_Eq.Controls)
             {
@@ -385,8 +380,7 @@ namespace AppClient
             // Type each use one default that is shared by all bands.
             DataRow[] r = dt.Select("module='PEQ' and chntype='In' and parmname='Fc'");
             // Each Select must find at least one row, or indexing [0] throws.
-            string freqStr = r[0]["defvalue"].ToString();
-            string[] freqdefList = freqStr.Split(',');
+            string[] freqdefList = r[0]["defvalue"].ToString().Split(',');
             for (int i = 0; i < dm.PeqList[_hotChn].Length; i++)
             {
                 EqControl eqc = pnl_Eq.Controls["eqc_" + i] as EqControl;

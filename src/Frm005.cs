@@ -186,7 +186,6 @@ namespace AppClient
         {
             DataTable dt = CSysMess.CurDevRow["defdt"] as DataTable;
             hltpList.Clear();
-            uint proid = Convert.ToUInt32(CSysMess.CurDevRow["proid"]);
             DataRow[] drs;
 
             #region--HLP滤波器--
@@ -240,8 +239,7 @@ namespace AppClient
             EqControl eqc = sender as EqControl;
             // The band index comes from the control name suffix, e.g. "eqc_7" gives 7; it becomes
             // the band later sent by tm_Send.
-            int index = int.Parse(eqc.Name.Replace("eqc_", ""));
-            _eqIndex = index;
+            _eqIndex = int.Parse(eqc.Name.Replace("eqc_", ""));
 
             dm.PeqList[_hotChn][_eqIndex].Peq.Gain = eqc.GainValue;
             dm.PeqList[_hotChn][_eqIndex].Peq.Fc = Convert.ToUInt32(eqc.FreqValue);
@@ -268,11 +266,8 @@ namespace AppClient
         #region -- eqc_MouseDown MouseDown 事件 --
         private void eqc_MouseDown(object sender, MouseEventArgs e)
         {
-            DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-
             EqControl eqc = sender as EqControl;
-            int index = int.Parse(eqc.Name.Replace("eqc_", ""));
-            _eqIndex = index;
+            _eqIndex = int.Parse(eqc.Name.Replace("eqc_", ""));
 
             Eq.CurrEqIndex = _eqIndex;
             // Clearing the curve selection keeps a drag on the graph from continuing after a row
@@ -347,10 +342,8 @@ namespace AppClient
         private void Eq_EqPressed(object sender, EventArgs e)
         {
 
-            DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-            int eqIndex = Eq.CurrEqIndex;
             // Keeps _eqIndex in step with the curve selection.
-            _eqIndex = eqIndex;
+            _eqIndex = Eq.CurrEqIndex;
             EqControl eqcControl = pnl_Eq.Controls["eqc_" + Eq.CurrEqIndex] as EqControl;
             foreach (Control cc in pnl_Eq.Controls)
             {
