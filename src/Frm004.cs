@@ -106,10 +106,9 @@ namespace AppClient
 
                 _routelist.Add(key);
 
-                char[] keychar = { '-' };
                 // Each key must contain a '-'; otherwise str[1] throws. Inputs and outputs are
                 // collected only once each and then sorted as strings.
-                string[] str = key.Split(keychar);
+                string[] str = key.Split('-');
 
                 if (!_inputlist.Contains(str[0])) _inputlist.Add(str[0]);
                 if (!_outputlist.Contains(str[1])) _outputlist.Add(str[1]);
@@ -173,8 +172,7 @@ namespace AppClient
                     // output half. With ten or more outputs, "Out1" would also match "Out10".
                     if (!str.Contains(opt.Name))
                         continue;
-                    char[] c = { '-' };
-                    li.Add(str.Split(c)[0]);
+                    li.Add(str.Split('-')[0]);
                 }
 
                 li.Sort();
