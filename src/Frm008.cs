@@ -92,9 +92,8 @@ namespace AppClient
         {
             DataTable dt = CSysMess.CurDevRow["defdt"] as DataTable;
             hltpList.Clear();
-            uint VendorID = Convert.ToUInt32(CSysMess.CurDevRow["proid"]);
             DataRow[] drs;
-            drs = drs = dt.Select("module='HPF' and chntype='Out' and parmname='Type' ");
+            drs = dt.Select("module='HPF' and chntype='Out' and parmname='Type' ");
             // fixedval holds names and codes split by '|': the part before goes to hltpList, the
             // part after to EqhltpList. Both parts are comma-separated.
             string[] parts = drs[0]["fixedval"].ToString().Replace("\n", "").Split('|');
