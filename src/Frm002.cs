@@ -63,12 +63,12 @@ namespace AppClient
                 _hotChn = value;
                 // The channel number is the text left after removing "In" or "Out", so "In3" gives
                 // 3 and "Out12" gives 12. Text that is not a number throws a FormatException.
-                int chncount = int.Parse(_hotChn.Replace("In", "").Replace("Out",""));
+                int chnIndex = int.Parse(_hotChn.Replace("In", "").Replace("Out",""));
                 // The list has 13 colours, so channel numbers 13 and above fall back to the first
                 // colour.
-                if (colorlist.Length > chncount)
+                if (colorlist.Length > chnIndex)
                 {
-                    Eq.MainCurveColor = colorlist[chncount];
+                    Eq.MainCurveColor = colorlist[chnIndex];
                 }
                 else
                 {
@@ -374,31 +374,31 @@ namespace AppClient
                 return;
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             DataTable dt = CSysMess.CurDevRow["defdt"] as DataTable;
-            string rows = "module='PEQ' and chntype='In'";
+            string filter = "module='PEQ' and chntype='In'";
             // The Fc default is a comma-separated list with one entry per band, taken in order. If
             // it has fewer entries than the device has bands, this throws. Bypass, Gain, Q and
             // Type each use one default that is shared by all bands.
-            DataRow[] r = dt.Select("module='PEQ' and chntype='In' and parmname='Fc'");
+            DataRow[] rsFc = dt.Select("module='PEQ' and chntype='In' and parmname='Fc'");
             // Each Select must find at least one row, or indexing [0] throws.
-            string[] freqdefList = r[0]["defvalue"].ToString().Split(',');
+            string[] freqdefList = rsFc[0]["defvalue"].ToString().Split(',');
             for (int i = 0; i < dm.PeqList[_hotChn].Length; i++)
             {
                 EqControl eqc = pnl_Eq.Controls["eqc_" + i] as EqControl;
                 if (eqc == null) continue;
                 // Q input is switched on again before the default values are written to the row.
                 eqc.QEnable = true;
-                DataRow[] rsByP = dt.Select(rows + " and parmname='Bypass'");
+                DataRow[] rsByP = dt.Select(filter + " and parmname='Bypass'");
                 dm.PeqList[_hotChn][i].Peq.Bypass = Convert.ToByte(rsByP[0]["defvalue"].ToString());
                 eqc.ByPassValue = dm.PeqList[_hotChn][i].Peq.Bypass;
                 dm.PeqList[_hotChn][i].Peq.Fc = Convert.ToUInt32(freqdefList[i]);
                 eqc.FreqValue = dm.PeqList[_hotChn][i].Peq.Fc;
-                DataRow[] rsGa = dt.Select(rows + " and parmname='Gain'");
+                DataRow[] rsGa = dt.Select(filter + " and parmname='Gain'");
                 dm.PeqList[_hotChn][i].Peq.Gain = float.Parse(rsGa[0]["defvalue"].ToString());
                 eqc.GainValue = dm.PeqList[_hotChn][i].Peq.Gain;
-                DataRow[] rsQ = dt.Select(rows + " and parmname='Q'");
+                DataRow[] rsQ = dt.Select(filter + " and parmname='Q'");
                 dm.PeqList[_hotChn][i].Peq.Q = float.Parse(rsQ[0]["defvalue"].ToString());
                 eqc.QValue = dm.PeqList[_hotChn][i].Peq.Q;
-                DataRow[] rsTyp = dt.Select(rows + " and parmname='Type'");
+                DataRow[] rsTyp = dt.Select(filter + " and parmname='Type'");
                 dm.PeqList[_hotChn][i].Peq.Type = Convert.ToByte(rsTyp[0]["defvalue"].ToString());
                 eqc.TypeValue = dm.PeqList[_hotChn][i].Peq.Type;
                 Eq.SetEq(eqc.EqIndex
