@@ -194,15 +194,15 @@ namespace AppClient
             // names shown in the combo boxes, and the part after lists their hex slope codes in
             // the same order.
             string adParmContent = drs[0]["fixedval"].ToString().Replace("\n", "");
-            string[] temp = adParmContent.Split('|');
-            String[] paladin = temp[0].Split(',');
-            hltpList = paladin.ToList<String>();
+            string[] parts = adParmContent.Split('|');
+            String[] typeNames = parts[0].Split(',');
+            hltpList = typeNames.ToList<String>();
             // Both HPF and LPF look up slope codes in this list, so both combo boxes share one
             // item list.
-            EqhltpList = temp[1].Split(',').ToList<String>();
+            EqhltpList = parts[1].Split(',').ToList<String>();
             
-            hlp_Type_H.Items = paladin;
-            hlp_Type_L.Items = paladin;
+            hlp_Type_H.Items = typeNames;
+            hlp_Type_L.Items = typeNames;
 
 
             #endregion
@@ -636,7 +636,7 @@ namespace AppClient
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             DataTable dt = CSysMess.CurDevRow["defdt"] as DataTable;
             #region -- PEQ参数 --
-            string module = "module='PEQ' and chntype='Out'";
+            string filter = "module='PEQ' and chntype='Out'";
 
             DataRow[] drFc;
             drFc = dt.Select("module='PEQ' and chntype='Out' and parmname='Fc'");
@@ -650,18 +650,18 @@ namespace AppClient
                 if (eqc == null) continue;
                 // Q entry is re-enabled since the reset type may need it.
                 eqc.QEnable = true;
-                dr = dt.Select(module + " and parmname='Bypass'");
+                dr = dt.Select(filter + " and parmname='Bypass'");
                 dm.PeqList[_hotChn][i].Peq.Bypass = Convert.ToByte(dr[0]["defvalue"].ToString());
                 eqc.ByPassValue = dm.PeqList[_hotChn][i].Peq.Bypass;
                 dm.PeqList[_hotChn][i].Peq.Fc = Convert.ToUInt32(fcArr[i]);
                 eqc.FreqValue = (float)dm.PeqList[_hotChn][i].Peq.Fc;
-                dr = dt.Select(module + " and parmname='Gain'");
+                dr = dt.Select(filter + " and parmname='Gain'");
                 dm.PeqList[_hotChn][i].Peq.Gain = float.Parse(dr[0]["defvalue"].ToString());
                 eqc.GainValue = dm.PeqList[_hotChn][i].Peq.Gain;
-                dr = dt.Select(module + " and parmname='Q'");
+                dr = dt.Select(filter + " and parmname='Q'");
                 dm.PeqList[_hotChn][i].Peq.Q = float.Parse(dr[0]["defvalue"].ToString());
                 eqc.QValue = dm.PeqList[_hotChn][i].Peq.Q;
-                dr = dt.Select(module + " and parmname='Type'");
+                dr = dt.Select(filter + " and parmname='Type'");
                 dm.PeqList[_hotChn][i].Peq.Type = Convert.ToByte(dr[0]["defvalue"].ToString());
                 eqc.TypeValue = dm.PeqList[_hotChn][i].Peq.Type;
 
