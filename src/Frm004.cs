@@ -106,12 +106,12 @@ namespace AppClient
 
                 _routelist.Add(key);
 
-                // Each key must contain a '-'; otherwise str[1] throws. Inputs and outputs are
+                // Each key must contain a '-'; otherwise parts[1] throws. Inputs and outputs are
                 // collected only once each and then sorted as strings.
-                string[] str = key.Split('-');
+                string[] parts = key.Split('-');
 
-                if (!_inputlist.Contains(str[0])) _inputlist.Add(str[0]);
-                if (!_outputlist.Contains(str[1])) _outputlist.Add(str[1]);
+                if (!_inputlist.Contains(parts[0])) _inputlist.Add(parts[0]);
+                if (!_outputlist.Contains(parts[1])) _outputlist.Add(parts[1]);
             }
 
             _inputlist.Sort();
@@ -133,15 +133,15 @@ namespace AppClient
             Brush brush = new SolidBrush(color);
 
 
-            // x1width is a third of the box width, so the two divider lines at x2width + x1width*1
+            // colWidth is a third of the box width, so the two divider lines at margin + colWidth*1
             // and *2 split it into three columns. The division is integer division: with the
-            // designer width 108, x1width is 36 and x2width is 0; with 110 it would be 36 and 1,
+            // designer width 108, colWidth is 36 and margin is 0; with 110 it would be 36 and 1,
             // centring the leftover pixels.
-            float x1width = pBox.Width / 3;
-            float x2width = (pBox.Width - x1width * 3) / 2;
+            float colWidth = pBox.Width / 3;
+            float margin = (pBox.Width - colWidth * 3) / 2;
             for (int i = 1; i <= 2; i++)
             {
-                g.DrawLine(pen, x2width + x1width * i, 0, x2width + x1width * i, pBox.Height);
+                g.DrawLine(pen, margin + colWidth * i, 0, margin + colWidth * i, pBox.Height);
             }
 
             int selBtnSize = 10;
@@ -152,40 +152,40 @@ namespace AppClient
                 // which column each input's junction uses. The y values subtract pBox.Top because
                 // the input rows are positioned in pnl_In coordinates while drawing happens in
                 // pBox coordinates.
-                g.FillEllipse(brush, Convert.ToInt32(x2width + x1width * i - selBtnSize / 2), ctrl.Top + ctrl.Height / 2 - selBtnSize / 2 - pBox.Top, selBtnSize, selBtnSize);
-                g.DrawLine(pen, 0, ctrl.Top + ctrl.Height / 2 - pBox.Top + 1, x1width * i, ctrl.Top + ctrl.Height / 2 - pBox.Top + 1);
+                g.FillEllipse(brush, Convert.ToInt32(margin + colWidth * i - selBtnSize / 2), ctrl.Top + ctrl.Height / 2 - selBtnSize / 2 - pBox.Top, selBtnSize, selBtnSize);
+                g.DrawLine(pen, 0, ctrl.Top + ctrl.Height / 2 - pBox.Top + 1, colWidth * i, ctrl.Top + ctrl.Height / 2 - pBox.Top + 1);
             }
             pen.Dispose();
             brush.Dispose();
 
 
 
-            int selBtnSize1 = 12;
+            int routeBtnSize = 12;
             Control opt;
             for (int i = 1; i <= pnl_Out.Controls.Count; i++)
             {
                 opt = pnl_Out.Controls[i - 1];
-                List<String> li = new List<string>();
+                List<String> inputs = new List<string>();
                 foreach (string str in _routelist)
                 {
                     // The match is a substring test on the whole key, not a comparison with its
                     // output half. With ten or more outputs, "Out1" would also match "Out10".
                     if (!str.Contains(opt.Name))
                         continue;
-                    li.Add(str.Split('-')[0]);
+                    inputs.Add(str.Split('-')[0]);
                 }
 
-                li.Sort();
+                inputs.Sort();
 
                 int preIndex = 0;
                 int preInputIndex = 100;
-                for (int j = 1; j <= li.Count; j++)
+                for (int j = 1; j <= inputs.Count; j++)
                 {
                     // Route keys are "InN-OutM". This parse throws a FormatException if the part
                     // before '-' is not "In" followed by digits.
-                    int curInputIndex = int.Parse(li[j - 1].Replace("In", ""));
-                    int curIndex = pnl_In.Controls.IndexOf(pnl_In.Controls[li[j - 1]]);
-                    // li is sorted as strings, so the lowest numeric input is tracked separately.
+                    int curInputIndex = int.Parse(inputs[j - 1].Replace("In", ""));
+                    int curIndex = pnl_In.Controls.IndexOf(pnl_In.Controls[inputs[j - 1]]);
+                    // inputs is sorted as strings, so the lowest numeric input is tracked separately.
                     // preIndex ends as the column of the lowest-numbered routed input, which is
                     // where the output's line starts. The 100 start value only has to exceed every
                     // input number.
@@ -197,18 +197,18 @@ namespace AppClient
                     if (!rebuild) continue;
 
                     MyLightButton ctrl = new MyLightButton();
-                    ctrl.Name = li[j - 1] + "-" + opt.Name;
-                    ctrl.Size = new System.Drawing.Size(selBtnSize1, selBtnSize1);
+                    ctrl.Name = inputs[j - 1] + "-" + opt.Name;
+                    ctrl.Size = new System.Drawing.Size(routeBtnSize, routeBtnSize);
                     ctrl.NormalColor = Color.FromArgb(200, 50, 162, 228);
                     ctrl.HoverColor = ctrl.NormalColor;
                     ctrl.BorderColor = Color.Black;
-                    ctrl.Location = new System.Drawing.Point(Convert.ToInt32(x2width + x1width * (curIndex + 1) - selBtnSize1 / 2), opt.Top + opt.Height / 2 - selBtnSize1 / 2 - pBox.Top);
+                    ctrl.Location = new System.Drawing.Point(Convert.ToInt32(margin + colWidth * (curIndex + 1) - routeBtnSize / 2), opt.Top + opt.Height / 2 - routeBtnSize / 2 - pBox.Top);
                     pBox.Controls.Add(ctrl);
                 }
 
                 // The output line runs from the column of its lowest input to the right edge. With
                 // no routes, preIndex stays 0 and the line starts at the first divider.
-                using (Pen linePen = new Pen(color, 2)) g.DrawLine(linePen, (preIndex + 1) * x1width, opt.Top + opt.Height / 2 - pBox.Top, pBox.Width, opt.Top + opt.Height / 2 - pBox.Top + 1);
+                using (Pen linePen = new Pen(color, 2)) g.DrawLine(linePen, (preIndex + 1) * colWidth, opt.Top + opt.Height / 2 - pBox.Top, pBox.Width, opt.Top + opt.Height / 2 - pBox.Top + 1);
 
             }
 
