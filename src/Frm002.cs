@@ -250,7 +250,7 @@ namespace AppClient
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             // 根据内存值更新eqcontrol
             int ind = Eq.CurrEqIndex;
-            dm.PeqList[_hotChn][ind].Peq.Fc = Convert.ToUInt32(Eq.MainPeqList[ind].Fc);
+            dm.PeqList[_hotChn][ind].Peq.Fc = Eq.MainPeqList[ind].Fc;
             dm.PeqList[_hotChn][ind].Peq.Gain = Eq.MainPeqList[ind].Gain;
             dm.PeqList[_hotChn][ind].Peq.Q = Eq.MainPeqList[ind].Q;
             dm.PeqList[_hotChn][ind].Peq.Type = Eq.MainPeqList[ind].Type;
@@ -293,7 +293,7 @@ namespace AppClient
             int ind = Eq.CurrEqIndex;
             // On mouse-up the final dragged values are written and sent at once. This way the last
             // position reaches the device even if the timer has not fired.
-            dm.PeqList[_hotChn][ind].Peq.Fc = Convert.ToUInt32(Eq.MainPeqList[ind].Fc);
+            dm.PeqList[_hotChn][ind].Peq.Fc = Eq.MainPeqList[ind].Fc;
             dm.PeqList[_hotChn][ind].Peq.Gain = Eq.MainPeqList[ind].Gain;
             dm.PeqList[_hotChn][ind].Peq.Q = Eq.MainPeqList[ind].Q;
             dm.PeqList[_hotChn][ind].Peq.Type = Eq.MainPeqList[ind].Type;
