@@ -117,7 +117,7 @@ namespace AppClient
             }
             foreach (string chn in m.HpfList.Keys)
             {
-                int chnIndex = int.Parse(chn.Replace("Out", "").ToString());
+                int chnIndex = int.Parse(chn.Replace("Out", ""));
                 // The selected channel is drawn as the main curve, so it is left out of the
                 // overlays.
                 if (chn == _hotChn) continue;
