@@ -30,8 +30,7 @@ namespace WinCtls
             {
                 for (int i = 0; i < hlps.Length && i < 2; i++)
                 {
-                    // Enable holds the filter's bypass byte, as the forms store it: 1 is off.
-                    if (hlps[i].Enable == 0)
+                    if (hlps[i].Bypass == 0)
                         db += HlpDb(i == 1, hlps[i].Fc, hlps[i].Slope, hz);
                 }
             }

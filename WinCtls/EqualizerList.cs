@@ -36,8 +36,8 @@ namespace WinCtls
         public struct Hlp
         {
             public float Fc;
-            /// <summary>The filter's bypass byte, as the forms store it: 1 turns it off.</summary>
-            public byte Enable;
+            /// <summary>1 turns the filter off.</summary>
+            public byte Bypass;
             public byte Type;
             /// <summary>Slope code (see EqMath.OrderFromSlope).</summary>
             internal byte Slope;
@@ -253,7 +253,7 @@ namespace WinCtls
             int k = HlpIndexOf(horL);
             MainHLpList[k].Fc = fc;
             MainHLpList[k].Slope = slope;
-            MainHLpList[k].Enable = bypass;
+            MainHLpList[k].Bypass = bypass;
             Invalidate();
         }
 
@@ -266,7 +266,7 @@ namespace WinCtls
             list[k].Type = (byte)k;
             list[k].Fc = fc;
             list[k].Slope = slope;
-            list[k].Enable = bypass;
+            list[k].Bypass = bypass;
             Invalidate();
         }
 
@@ -287,7 +287,7 @@ namespace WinCtls
         public void SetHlpBypass(string horL, byte bypass)
         {
             int k = HlpIndexOf(horL);
-            MainHLpList[k].Enable = bypass;
+            MainHLpList[k].Bypass = bypass;
             Invalidate();
         }
 
@@ -536,7 +536,7 @@ namespace WinCtls
                     if (item.Rectangle.IsEmpty)
                         continue;
                     Color c = item.IsSelect ? ActiveItemColor : item.BackColor;
-                    if (MainHLpList[HlpIndexOf(item.HorL)].Enable != 0)
+                    if (MainHLpList[HlpIndexOf(item.HorL)].Bypass != 0)
                         c = Color.FromArgb(110, c);
                     using (Brush b = new SolidBrush(c))
                     {

@@ -386,7 +386,7 @@ namespace AppClient
                 dm.HpfList[_hotChn].Hlpf.Fc = (uint)Eq.MainHLpList[0].Fc;
                 txt_Freq_H.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
                 // Keeps the curve's enable state equal to the stored bypass after a drag.
-                Eq.MainHLpList[0].Enable = dm.HpfList[_hotChn].Hlpf.Bypass;
+                Eq.MainHLpList[0].Bypass = dm.HpfList[_hotChn].Hlpf.Bypass;
 
             }
             else
@@ -395,7 +395,7 @@ namespace AppClient
                 if (Eq.MainHLpList[1].Fc < dm.HpfList[_hotChn].Hlpf.Fc) Eq.SetHlpFc("L", (float)dm.HpfList[_hotChn].Hlpf.Fc);
                 dm.LpfList[_hotChn].Hlpf.Fc = (uint)Eq.MainHLpList[1].Fc;
                 txt_Freq_L.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
-                Eq.MainHLpList[1].Enable = dm.LpfList[_hotChn].Hlpf.Bypass;
+                Eq.MainHLpList[1].Bypass = dm.LpfList[_hotChn].Hlpf.Bypass;
             }
 
             // The timer remembers which filter moved, since Elapsed only sees the timer.
