@@ -53,7 +53,7 @@ namespace AppClient
         /// <summary>
         /// 临时存储区
         /// </summary>
-        Queue<DataFrame> _tempDic = new Queue<DataFrame>();
+        Queue<DataFrame> _frameQueue = new Queue<DataFrame>();
         /// <summary>
         /// 预置写入标志,为True时OnAck进行处理响应
         /// </summary>
@@ -145,7 +145,7 @@ namespace AppClient
                 {
                     case 1:
                         #region 写
-                        if (_tempDic.Count == 0)
+                        if (_frameQueue.Count == 0)
                         {
                             //一组预置下载完成
 
@@ -160,8 +160,8 @@ namespace AppClient
                                 if (mess.PresetFlag[i] != 1)
                                     continue;
                                 _presetIndex = (byte)i;
-                                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, _presetIndex, false);
-                                DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, _presetIndex, false);
+                                DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                                 isdone = true;
                                 break;
                             }
@@ -181,13 +181,13 @@ namespace AppClient
                         else
                         {
                             bar.BarValue += 1;
-                            DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                            DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                         }
                         #endregion
                         break;
                     case 2:
                         #region 读
-                        if (_tempDic.Count == 0)
+                        if (_frameQueue.Count == 0)
                         {
                             //一组预置下载完成
 
@@ -209,19 +209,19 @@ namespace AppClient
 
                                 AppCommon.TbCurrPreset(mess, _fac.Presets[_presetIndex]);
 
-                                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
+                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
 
                                 ProPresetSave proSave = new ProPresetSave();
                                 proSave.PresetNo = _presetIndex;
                                 proSave.PresetName = _fac.PresetNames[i].PadRight(20, ' ').ToCharArray();
                                 DataFrame df = FrameBuild.BuildFrame(CSysMess.CurDevRow, proSave, 0x0a);
-                                _tempDic.Enqueue(df);
+                                _frameQueue.Enqueue(df);
 
                                 ProPresetCopy copy = new ProPresetCopy();
                                 copy.PresetNo = _presetIndex;
                                 copy.SaveFlag = 2;
                                 DataFrame df2 = FrameBuild.BuildFrame(CSysMess.CurDevRow, copy, 0x0d);
-                                _tempDic.Enqueue(df2);
+                                _frameQueue.Enqueue(df2);
 
                                 if (_fac.BootPreset == _presetIndex)
                                 {
@@ -229,7 +229,7 @@ namespace AppClient
                                     ProPresetLoad load = new ProPresetLoad();
                                     load.LoadNo = mess.BootPreset;
                                     DataFrame df3 = FrameBuild.BuildFrame(CSysMess.CurDevRow, load, 0x08);
-                                    _tempDic.Enqueue(df3);
+                                    _frameQueue.Enqueue(df3);
                                 }
 
                                 copy.SaveFlag = 1;
@@ -272,13 +272,13 @@ namespace AppClient
                         else
                         {
                             bar.BarValue += 1;
-                            DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                            DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                         }
                         #endregion
                         break;
                     case 3:
                         #region 参数
-                        if (_tempDic.Count == 0)
+                        if (_frameQueue.Count == 0)
                         {
                             bar.BarValue = bar.Maximum;
                             _isRead = false;
@@ -290,8 +290,8 @@ namespace AppClient
                         }
                         else
                         {
-                            bar.BarValue = bar.Maximum - _tempDic.Count;
-                            DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                            bar.BarValue = bar.Maximum - _frameQueue.Count;
+                            DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                         }
                         #endregion
                         break;
@@ -364,19 +364,19 @@ namespace AppClient
             _readMark = 3;//标记为参数读取
             mess.PresetIndex = preset; 
  
-            _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, preset, false);
+            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, preset, false);
 
             //主机跳转
             ProPresetLoad load = new ProPresetLoad();
             load.LoadNo = preset;
             DataFrame df = FrameBuild.BuildFrame(CSysMess.CurDevRow, load, 0x0b);
-            _tempDic.Enqueue(df);
-            bar.Maximum = _tempDic.Count;
+            _frameQueue.Enqueue(df);
+            bar.Maximum = _frameQueue.Count;
             mess.PresetIndex = 0;
 
             mess.CurrentPreset = preset;
             _isRead = true;
-            DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());
+            DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());
         }
 
         void sbtn_Click(object sender, EventArgs e)
@@ -459,9 +459,9 @@ namespace AppClient
                     _isRead = true;
                     _presetIndex = (byte)i;
                     mess.PresetIndex = _presetIndex;
-                    _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, _presetIndex, false);
-                    bar.Maximum = _tempDic.Count*6;
-                    DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());             
+                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, _presetIndex, false);
+                    bar.Maximum = _frameQueue.Count*6;
+                    DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());             
                     break;
                 }
             }
@@ -540,22 +540,22 @@ namespace AppClient
                         mess.ArchiveNames[_presetIndex] = _fac.PresetNames[_presetIndex];
                         AppCommon.TbCurrPreset(mess, _fac.Presets[_presetIndex]);
                         //初始化预置组
-                        _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
+                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
 
                         //保存预置改名
                         ProPresetSave proSave = new ProPresetSave();
                         proSave.PresetNo = _presetIndex;
                         proSave.PresetName = _fac.PresetNames[i].PadRight(20, ' ').ToCharArray();
                         DataFrame df = FrameBuild.BuildFrame(CSysMess.CurDevRow, proSave, 0x0a);
-                        _tempDic.Enqueue(df);
+                        _frameQueue.Enqueue(df);
                         //保存预置
                         ProPresetCopy copy = new ProPresetCopy();
                         copy.PresetNo = (uint)_presetIndex;
                         copy.SaveFlag = 2;
                         DataFrame df2 = FrameBuild.BuildFrame(CSysMess.CurDevRow, copy, 0x0d);
-                        _tempDic.Enqueue(df2);
+                        _frameQueue.Enqueue(df2);
 
-                        bar.Maximum =_tempDic.Count*6;
+                        bar.Maximum =_frameQueue.Count*6;
                         copy.SaveFlag = 1;
                         FrameBuild.BuildFrame(CSysMess.CurDevRow, copy,0x0d,false);
 
@@ -603,14 +603,14 @@ namespace AppClient
             {
                 if (AppCommon.ShowYesNoQuestion("M0012") != DialogResult.Yes)
                     return;
-                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
+                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
 
                 AppCommon.SetBar(this);
                 FrmBar bar = FindForm().Controls["FrmBar"] as FrmBar;
-                bar.Maximum = _tempDic.Count;
+                bar.Maximum = _frameQueue.Count;
                 _readMark = 3;//标记为参数写入
                 _isRead = true;
-                DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());
+                DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());
             }
             else
             {

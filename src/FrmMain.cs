@@ -22,7 +22,7 @@ namespace AppClient
         private MyTimer tm_OnlineTest;
 
         #region
-        Queue<DataFrame> _tempDic = new Queue<DataFrame>();
+        Queue<DataFrame> _frameQueue = new Queue<DataFrame>();
         bool _isRead = false;
         bool _isAddFrame = false;
         bool _isDisConect = false;
@@ -523,14 +523,14 @@ namespace AppClient
                             // disabled until the queue drains.
                             if (_isAddFrame)
                             {
-                                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, (byte)AppCommon.ReadOption.FullDevParam, 0, true);
-                                _loadForm.Maximum = _tempDic.Count;
+                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (byte)AppCommon.ReadOption.FullDevParam, 0, true);
+                                _loadForm.Maximum = _frameQueue.Count;
                                 _isAddFrame = false;
                                 SetEnable(false);
                             }
                             // When the queue is empty the read is complete. The bar is filled, the
                             // child forms are refreshed, and VU reading is handed to Frm001.
-                            if (_tempDic.Count == 0)
+                            if (_frameQueue.Count == 0)
                             {
                                 _loadForm.BarValue = _loadForm.Maximum;
                                 _isRead = false;
@@ -542,8 +542,8 @@ namespace AppClient
                             }
                             else
                             {
-                                _loadForm.BarValue = _loadForm.Maximum - _tempDic.Count;
-                                DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                                _loadForm.BarValue = _loadForm.Maximum - _frameQueue.Count;
+                                DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                             }
                             break;
                     }
