@@ -160,7 +160,7 @@ namespace AppClient
                                 if (mess.PresetFlag[i] != 1)
                                     continue;
                                 _presetIndex = (byte)i;
-                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, _presetIndex, false);
+                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (byte)AppCommon.ReadOption.FullDevParam, _presetIndex, false);
                                 DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                                 isdone = true;
                                 break;
@@ -209,7 +209,7 @@ namespace AppClient
 
                                 AppCommon.TbCurrPreset(mess, _fac.Presets[_presetIndex]);
 
-                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
+                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (byte)Req.SendCmd, 0, false);
 
                                 ProPresetSave proSave = new ProPresetSave();
                                 proSave.PresetNo = _presetIndex;
@@ -252,7 +252,7 @@ namespace AppClient
                                     FrameBuild.BuildFrame(CSysMess.CurDevRow, load, 0x0b, false);
                                     Thread.Sleep(200);
                                     ProPresetInfoGet iget = new ProPresetInfoGet();
-                                    FrameBuild.BuildFrame(CSysMess.CurDevRow, iget, 0x07, false);
+                                    FrameBuild.BuildFrame(CSysMess.CurDevRow, iget, (byte)WRType.Ram, false);
                                 }
                                 else
                                 {
@@ -364,7 +364,7 @@ namespace AppClient
             _readMark = 3;//标记为参数读取
             mess.PresetIndex = preset; 
  
-            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, preset, false);
+            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (byte)AppCommon.ReadOption.FullDevParam, preset, false);
 
             //主机跳转
             ProPresetLoad load = new ProPresetLoad();
@@ -459,7 +459,7 @@ namespace AppClient
                     _isRead = true;
                     _presetIndex = (byte)i;
                     mess.PresetIndex = _presetIndex;
-                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, _presetIndex, false);
+                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (byte)AppCommon.ReadOption.FullDevParam, _presetIndex, false);
                     bar.Maximum = _frameQueue.Count*6;
                     DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());             
                     break;
@@ -540,7 +540,7 @@ namespace AppClient
                         mess.ArchiveNames[_presetIndex] = _fac.PresetNames[_presetIndex];
                         AppCommon.TbCurrPreset(mess, _fac.Presets[_presetIndex]);
                         //初始化预置组
-                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
+                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (byte)Req.SendCmd, 0, false);
 
                         //保存预置改名
                         ProPresetSave proSave = new ProPresetSave();
@@ -603,7 +603,7 @@ namespace AppClient
             {
                 if (AppCommon.ShowYesNoQuestion("M0012") != DialogResult.Yes)
                     return;
-                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, false);
+                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (byte)Req.SendCmd, 0, false);
 
                 AppCommon.SetBar(this);
                 FrmBar bar = FindForm().Controls["FrmBar"] as FrmBar;
