@@ -75,14 +75,14 @@ namespace AppClient
                 if (txt_Freq_H.Value > (float)dm.LpfList[_hotChn].Hlpf.Fc)
                     txt_Freq_H.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
                 dm.HpfList[_hotChn].Hlpf.Fc = Convert.ToUInt32(txt_Freq_H.Value);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
                 if (txt_Freq_L.Value < (float)dm.HpfList[_hotChn].Hlpf.Fc)
                     txt_Freq_L.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
                 dm.LpfList[_hotChn].Hlpf.Fc = Convert.ToUInt32(txt_Freq_L.Value);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], 6, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
         }
 
@@ -92,7 +92,7 @@ namespace AppClient
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             HlpfItem hlpf = item == hlp_Type_H ? dm.HpfList[_hotChn] : dm.LpfList[_hotChn];
             hlpf.Hlpf.Type = (byte)item.SelectedIndex;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, hlpf, 6, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, hlpf, (byte)Req.SendCmd, false);
         }
 
         private void btn_Bypass_Click(object sender, EventArgs e)
@@ -103,7 +103,7 @@ namespace AppClient
             // Toggles between 1 (off) and 0 (on).
             hlpf.Hlpf.Bypass = (byte)(hlpf.Hlpf.Bypass == 1 ? 0 : 1);
             ShowBypass(btn, hlpf.Hlpf.Bypass);
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, hlpf, 6, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, hlpf, (byte)Req.SendCmd, false);
         }
         #endregion
     }

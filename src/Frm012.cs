@@ -80,7 +80,7 @@ namespace AppClient
             // 延时发送到下位机: a burst of edits goes out as one frame; one still waiting for
             // the other input goes now.
             if (tm_Send.Enabled && tm_Send.Channel != dlc.Name)
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.NoiseGateList[tm_Send.Channel], Convert.ToByte(6), false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.NoiseGateList[tm_Send.Channel], (byte)Req.SendCmd, false);
             tm_Send.Channel = dlc.Name;
             tm_Send.Enabled = true;
         }
@@ -95,7 +95,7 @@ namespace AppClient
             dc.NoiseGateList[dlc.Name].NoiseGate.Bypass = Convert.ToUInt32(dlc.IsByPass);
 
             FrameBuild.BuildFrame(
-                CSysMess.CurDevRow, dc.NoiseGateList[dlc.Name], Convert.ToByte(6), false);
+                CSysMess.CurDevRow, dc.NoiseGateList[dlc.Name], (byte)Req.SendCmd, false);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace AppClient
 
             DevMess dc = (DevMess)((CSysMess.CurDevRow)["mess"]);
 
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.NoiseGateList[tm_Send.Channel], Convert.ToByte(6), false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dc.NoiseGateList[tm_Send.Channel], (byte)Req.SendCmd, false);
         }
 
         #endregion
