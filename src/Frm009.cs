@@ -135,8 +135,7 @@ namespace AppClient
 
             Invoke(new MethodInvoker(delegate
             {
-                FrmBar bar = null;
-                bar = Controls["FrmBar"] as FrmBar;
+                FrmBar bar = Controls["FrmBar"] as FrmBar;
                 if (bar == null)
                     return;
 
@@ -214,22 +213,19 @@ namespace AppClient
                                 ProPresetSave proSave = new ProPresetSave();
                                 proSave.PresetNo = _presetIndex;
                                 proSave.PresetName = _fac.PresetNames[i].PadRight(20, ' ').ToCharArray();
-                                DataFrame df = FrameBuild.BuildFrame(CSysMess.CurDevRow, proSave, 0x0a);
-                                _frameQueue.Enqueue(df);
+                                _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, proSave, 0x0a));
 
                                 ProPresetCopy copy = new ProPresetCopy();
                                 copy.PresetNo = _presetIndex;
                                 copy.SaveFlag = 2;
-                                DataFrame df2 = FrameBuild.BuildFrame(CSysMess.CurDevRow, copy, 0x0d);
-                                _frameQueue.Enqueue(df2);
+                                _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, copy, 0x0d));
 
                                 if (_fac.BootPreset == _presetIndex)
                                 {
                                     mess.BootPreset = _presetIndex;
                                     ProPresetLoad load = new ProPresetLoad();
                                     load.LoadNo = mess.BootPreset;
-                                    DataFrame df3 = FrameBuild.BuildFrame(CSysMess.CurDevRow, load, 0x08);
-                                    _frameQueue.Enqueue(df3);
+                                    _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, load, 0x08));
                                 }
 
                                 copy.SaveFlag = 1;
@@ -324,8 +320,7 @@ namespace AppClient
             }
             catch (Exception ex)
             {
-                string str = ex.ToString();
-                AppCommon.ShowTips(str);
+                AppCommon.ShowTips(ex.ToString());
             }
         }
         #endregion
@@ -369,8 +364,7 @@ namespace AppClient
             //主机跳转
             ProPresetLoad load = new ProPresetLoad();
             load.LoadNo = preset;
-            DataFrame df = FrameBuild.BuildFrame(CSysMess.CurDevRow, load, 0x0b);
-            _frameQueue.Enqueue(df);
+            _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, load, 0x0b));
             bar.Maximum = _frameQueue.Count;
             mess.PresetIndex = 0;
 
@@ -504,8 +498,7 @@ namespace AppClient
                     byte[] buffer = new byte[fs.Length];
                     fs.Read(buffer, 0, (int)fs.Length);
                     fs.Close();
-                    Object recObj = ObjHelper.DeserializeObject(buffer);
-                    _fac = (DevFactory)recObj;
+                    _fac = (DevFactory)ObjHelper.DeserializeObject(buffer);
                     if (mess.DevInf.ProId != _fac.ProId)
                     {
                         return;
@@ -546,14 +539,12 @@ namespace AppClient
                         ProPresetSave proSave = new ProPresetSave();
                         proSave.PresetNo = _presetIndex;
                         proSave.PresetName = _fac.PresetNames[i].PadRight(20, ' ').ToCharArray();
-                        DataFrame df = FrameBuild.BuildFrame(CSysMess.CurDevRow, proSave, 0x0a);
-                        _frameQueue.Enqueue(df);
+                        _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, proSave, 0x0a));
                         //保存预置
                         ProPresetCopy copy = new ProPresetCopy();
-                        copy.PresetNo = (uint)_presetIndex;
+                        copy.PresetNo = _presetIndex;
                         copy.SaveFlag = 2;
-                        DataFrame df2 = FrameBuild.BuildFrame(CSysMess.CurDevRow, copy, 0x0d);
-                        _frameQueue.Enqueue(df2);
+                        _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, copy, 0x0d));
 
                         bar.Maximum =_frameQueue.Count*6;
                         copy.SaveFlag = 1;
@@ -585,8 +576,7 @@ namespace AppClient
                 byte[] buffer = new byte[fs.Length];
                 fs.Read(buffer, 0, (int)fs.Length);
                 fs.Close();
-                Object recObj = ObjHelper.DeserializeObject(buffer);
-                _fac = (DevFactory)recObj;
+                _fac = (DevFactory)ObjHelper.DeserializeObject(buffer);
 
                 //判断预置类型是否能导入此预置
                 if (Convert.ToUInt32(CSysMess.CurDevRow["proid"].ToString()) != _fac.ProId)
