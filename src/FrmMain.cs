@@ -146,8 +146,7 @@ namespace AppClient
         private void FrmMain_Load(object sender, EventArgs e)
         {
             lbl_Fir.Text = "";
-            string formatText = "DSP 24 Control";
-            this.Text = formatText;
+            this.Text = "DSP 24 Control";
 
             UsbDataSend.SendThreadStart();
             // As a background thread it does not keep the process alive after the main form exits.
@@ -331,12 +330,11 @@ namespace AppClient
                 if (!mess.Online) return;
                 string guid = CSysMess.CurDevRow["guid"].ToString();
                 if (DataSend.DevFrameList[guid].Count > 0) return;
-                DataFrame temframe = FrameBuild.OnlineTest(CSysMess.CurDevRow);
-                DataSend.DevFrameList[guid].Enqueue(temframe);
+                DataSend.DevFrameList[guid].Enqueue(FrameBuild.OnlineTest(CSysMess.CurDevRow));
             }
-            catch (Exception EX)
+            catch (Exception ex)
             {
-                LogHelper.WriteLog(CSysMess.DBConnecting, EX);
+                LogHelper.WriteLog(CSysMess.DBConnecting, ex);
             }
         }
 
@@ -351,9 +349,8 @@ namespace AppClient
             if (!this.IsHandleCreated) return;
             this.Invoke(new MethodInvoker(delegate()
             {
-                if (!(CSysMess.ModuleDt.ContainsKey((uint)inf.ProId) && CSysMess.DefValueDt.ContainsKey((uint)inf.ProId))) return;
-                string newKey = CSysMess.ProjectDt.Rows[0]["unit"].ToString();
-                this.InitiNewDev(bm, inf, newKey, true);
+                if (!(CSysMess.ModuleDt.ContainsKey(inf.ProId) && CSysMess.DefValueDt.ContainsKey(inf.ProId))) return;
+                this.InitiNewDev(bm, inf, CSysMess.ProjectDt.Rows[0]["unit"].ToString(), true);
                 AppCommon.InilitiEqForm(CSysMess.CurDevRow);
                 SetState(CSysMess.ProjectDt.Rows[0]["guid"].ToString());
                 AppCommon.SetBar(this);
@@ -402,8 +399,7 @@ namespace AppClient
             dr["addr"] = 0;
             dr["cpuid"] = 0;
             dr["devname"] = "Device" + dr["xh"];
-            string devUint = "240";
-            dr["unit"] = devUint;
+            dr["unit"] = "240";
             dr["dt"] = CSysMess.ModuleDt[proId];
             dr["defdt"] = CSysMess.DefValueDt[proId];
             DevMess mess = DevHelper.InlitDevMess(CSysMess.ModuleDt[proId], CSysMess.DefValueDt[proId], dr);
@@ -412,21 +408,16 @@ namespace AppClient
             // bands plus its HPF, LPF and name. The EQ forms index into these arrays.
             foreach (string key in mess.OutputNames.Keys)       //重新初始化设备的eq对象
             {
-                ProPeq[,] tmpEq = new ProPeq[CSysMess.EqPresetCount, mess.OutPeqCount];
-                mess.EqPreset.Add(key, tmpEq);
-                ProHlpf[] hlpf = new ProHlpf[CSysMess.EqPresetCount];
-                mess.HpfPreset.Add(key, hlpf);
-                ProHlpf[] lhlpf = new ProHlpf[CSysMess.EqPresetCount];
-                mess.LpfPreset.Add(key, lhlpf);
-                string[] eqName = new string[CSysMess.EqPresetCount];
-                mess.EqPresetNames.Add(key, eqName);
+                mess.EqPreset.Add(key, new ProPeq[CSysMess.EqPresetCount, mess.OutPeqCount]);
+                mess.HpfPreset.Add(key, new ProHlpf[CSysMess.EqPresetCount]);
+                mess.LpfPreset.Add(key, new ProHlpf[CSysMess.EqPresetCount]);
+                mess.EqPresetNames.Add(key, new string[CSysMess.EqPresetCount]);
             }
             CSysMess.ProjectDt.Rows.Add(dr);
             CSysMess.CurDevRow = dr;
-            DevArchive arg = AppCommon.BuildArchive(dr);
             // Preset slot 1 holds the built-in "Default" archive and is the only slot flagged as
             // used among the 32 slots.
-            mess.Aarhive[1] = arg;
+            mess.Aarhive[1] = AppCommon.BuildArchive(dr);
             mess.PresetFlag = new byte[32];
             mess.PresetFlag[1] = 1;
             mess.ArchiveNames[1] = "Default";
@@ -447,30 +438,26 @@ namespace AppClient
             dr["proid"] = devInf.ProId;
             dr["addr"] = devInf.DevAddr;
             dr["unit"] = devUint;
-            dr["dt"] = CSysMess.ModuleDt[(uint)devInf.ProId];
-            dr["defdt"] = CSysMess.DefValueDt[(uint)devInf.ProId];
+            dr["dt"] = CSysMess.ModuleDt[devInf.ProId];
+            dr["defdt"] = CSysMess.DefValueDt[devInf.ProId];
             DevMess mess0 = CSysMess.CurDevRow["mess"] as DevMess;
             Dictionary<string, string> inNames = new Dictionary<string, string>();
             Dictionary<string, string> outNames = new Dictionary<string, string>();
-            List<int> shnum = CSysMess.CurDevRow["eqshownum"] as List<int>;
-            string key;
             // Existing channel names are carried over only when the product id is unchanged. A
             // different product has different channels.
             if (mess0.DevInf.ProId == devInf.ProId)
             {
                 foreach (string keyNm in mess0.InputNames.Keys)
                 {
-                    key = keyNm;
-                    inNames.Add(key, mess0.InputNames[key]);
+                    inNames.Add(keyNm, mess0.InputNames[keyNm]);
                 }
                 foreach (string key1 in mess0.OutputNames.Keys)
                 {
-                    key = key1;
-                    outNames.Add(key, mess0.OutputNames[key]);
+                    outNames.Add(key1, mess0.OutputNames[key1]);
                 }
             }
         
-            DevMess mess = DevHelper.InlitDevMess(CSysMess.ModuleDt[(uint)devInf.ProId], CSysMess.DefValueDt[(uint)devInf.ProId], dr);
+            DevMess mess = DevHelper.InlitDevMess(CSysMess.ModuleDt[devInf.ProId], CSysMess.DefValueDt[devInf.ProId], dr);
             dr["mess"] = mess;
             foreach (string keyNm in inNames.Keys) mess.InputNames[keyNm] = inNames[keyNm];
             foreach (string keyNm in outNames.Keys) mess.OutputNames[keyNm] = outNames[keyNm];
@@ -481,17 +468,12 @@ namespace AppClient
             foreach (string key1 in mess.OutputNames.Keys)
             {
 
-                ProPeq[,] tmpEq = new ProPeq[CSysMess.EqPresetCount, mess.OutPeqCount];
-                mess.EqPreset.Add(key1, tmpEq);
-                ProHlpf[] hlpf = new ProHlpf[CSysMess.EqPresetCount];
-                mess.HpfPreset.Add(key1, hlpf);
-                ProHlpf[] lhlpf = new ProHlpf[CSysMess.EqPresetCount];
-                mess.LpfPreset.Add(key1, lhlpf);
-                string[] eqName = new string[CSysMess.EqPresetCount];
-                mess.EqPresetNames.Add(key1, eqName);
+                mess.EqPreset.Add(key1, new ProPeq[CSysMess.EqPresetCount, mess.OutPeqCount]);
+                mess.HpfPreset.Add(key1, new ProHlpf[CSysMess.EqPresetCount]);
+                mess.LpfPreset.Add(key1, new ProHlpf[CSysMess.EqPresetCount]);
+                mess.EqPresetNames.Add(key1, new string[CSysMess.EqPresetCount]);
             }
-            DevArchive arg = AppCommon.BuildArchive(dr);
-            mess.Aarhive[1] = arg; 
+            mess.Aarhive[1] = AppCommon.BuildArchive(dr);
             mess.PresetFlag = new byte[32];
             mess.ArchiveNames[1] = "Default";
         }
@@ -511,8 +493,7 @@ namespace AppClient
             if (!_isRead) return;
             this.Invoke(new MethodInvoker(delegate()
                 {
-                    FrmBar _loadForm = null;
-                    _loadForm = this.Controls["FrmBar"] as FrmBar;
+                    FrmBar _loadForm = this.Controls["FrmBar"] as FrmBar;
                     if (_loadForm == null) return;
                     Frm001 _frm001;
                     switch (this._readMark)
