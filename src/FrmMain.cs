@@ -440,20 +440,20 @@ namespace AppClient
             dr["unit"] = devUint;
             dr["dt"] = CSysMess.ModuleDt[devInf.ProId];
             dr["defdt"] = CSysMess.DefValueDt[devInf.ProId];
-            DevMess mess0 = CSysMess.CurDevRow["mess"] as DevMess;
+            DevMess oldMess = CSysMess.CurDevRow["mess"] as DevMess;
             Dictionary<string, string> inNames = new Dictionary<string, string>();
             Dictionary<string, string> outNames = new Dictionary<string, string>();
             // Existing channel names are carried over only when the product id is unchanged. A
             // different product has different channels.
-            if (mess0.DevInf.ProId == devInf.ProId)
+            if (oldMess.DevInf.ProId == devInf.ProId)
             {
-                foreach (string keyNm in mess0.InputNames.Keys)
+                foreach (string keyNm in oldMess.InputNames.Keys)
                 {
-                    inNames.Add(keyNm, mess0.InputNames[keyNm]);
+                    inNames.Add(keyNm, oldMess.InputNames[keyNm]);
                 }
-                foreach (string key1 in mess0.OutputNames.Keys)
+                foreach (string key in oldMess.OutputNames.Keys)
                 {
-                    outNames.Add(key1, mess0.OutputNames[key1]);
+                    outNames.Add(key, oldMess.OutputNames[key]);
                 }
             }
         
@@ -465,13 +465,13 @@ namespace AppClient
             mess.BaseMode = bm;
             mess.DevInf = devInf;
             mess.Online = online;
-            foreach (string key1 in mess.OutputNames.Keys)
+            foreach (string key in mess.OutputNames.Keys)
             {
 
-                mess.EqPreset.Add(key1, new ProPeq[CSysMess.EqPresetCount, mess.OutPeqCount]);
-                mess.HpfPreset.Add(key1, new ProHlpf[CSysMess.EqPresetCount]);
-                mess.LpfPreset.Add(key1, new ProHlpf[CSysMess.EqPresetCount]);
-                mess.EqPresetNames.Add(key1, new string[CSysMess.EqPresetCount]);
+                mess.EqPreset.Add(key, new ProPeq[CSysMess.EqPresetCount, mess.OutPeqCount]);
+                mess.HpfPreset.Add(key, new ProHlpf[CSysMess.EqPresetCount]);
+                mess.LpfPreset.Add(key, new ProHlpf[CSysMess.EqPresetCount]);
+                mess.EqPresetNames.Add(key, new string[CSysMess.EqPresetCount]);
             }
             mess.Aarhive[1] = AppCommon.BuildArchive(dr);
             mess.PresetFlag = new byte[32];
