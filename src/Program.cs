@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using System.Globalization;
 using DevOpt;
 using WinCtls;
 using Microsoft.Win32;
@@ -19,9 +18,7 @@ namespace AppClient
             Application.SetCompatibleTextRenderingDefault(false);
             AppCommon.InitiSystemSet();
 
-            string langname = CultureInfo.InstalledUICulture.Name;
-
-            // The language is fixed here, so the installed UI culture read above has no effect.
+            // The language is fixed to English (L003) here, whatever the saved settings hold.
             CSysMess.SystemSet.SysLang = "L003";
             CSysMess.SysLang = CSysMess.SystemSet.SysLang;
 
