@@ -48,11 +48,11 @@ namespace AppClient
             DataTable dt = CSysMess.CurDevRow["defdt"] as DataTable;
             // HPF Type's fixedval is "names|hex slope codes"; both filters list the names.
             DataRow[] drs = dt.Select("module='HPF' and chntype='Out' and parmname='Type' ");
-            string adParmContent = drs[0]["fixedval"].ToString().Replace("\n", "");
-            string[] paladin = adParmContent.Split('|')[0].Split(',');
+            string fixedVal = drs[0]["fixedval"].ToString().Replace("\n", "");
+            string[] typeNames = fixedVal.Split('|')[0].Split(',');
 
-            hlp_Type_H.Items = paladin;
-            hlp_Type_L.Items = paladin;
+            hlp_Type_H.Items = typeNames;
+            hlp_Type_L.Items = typeNames;
         }
         #endregion
 
