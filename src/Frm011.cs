@@ -32,11 +32,11 @@ namespace AppClient
             string name;
             lbl_Chn.Text = dm.OutputNames.TryGetValue(_hotChn, out name) ? name.ToUpper() : _hotChn;
 
-            txt_Freq_H.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
+            txt_Freq_H.Value = dm.HpfList[_hotChn].Hlpf.Fc;
             hlp_Type_H.SelectedIndex = (int)dm.HpfList[_hotChn].Hlpf.Type;
             ShowBypass(btn_Bypass_H, dm.HpfList[_hotChn].Hlpf.Bypass);
 
-            txt_Freq_L.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
+            txt_Freq_L.Value = dm.LpfList[_hotChn].Hlpf.Fc;
             hlp_Type_L.SelectedIndex = (int)dm.LpfList[_hotChn].Hlpf.Type;
             ShowBypass(btn_Bypass_L, dm.LpfList[_hotChn].Hlpf.Bypass);
         }
@@ -72,15 +72,15 @@ namespace AppClient
             if (sender == txt_Freq_H)
             {
                 // The HPF may not pass above the LPF, nor the LPF below the HPF.
-                if (txt_Freq_H.Value > (float)dm.LpfList[_hotChn].Hlpf.Fc)
-                    txt_Freq_H.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
+                if (txt_Freq_H.Value > dm.LpfList[_hotChn].Hlpf.Fc)
+                    txt_Freq_H.Value = dm.LpfList[_hotChn].Hlpf.Fc;
                 dm.HpfList[_hotChn].Hlpf.Fc = Convert.ToUInt32(txt_Freq_H.Value);
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
-                if (txt_Freq_L.Value < (float)dm.HpfList[_hotChn].Hlpf.Fc)
-                    txt_Freq_L.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
+                if (txt_Freq_L.Value < dm.HpfList[_hotChn].Hlpf.Fc)
+                    txt_Freq_L.Value = dm.HpfList[_hotChn].Hlpf.Fc;
                 dm.LpfList[_hotChn].Hlpf.Fc = Convert.ToUInt32(txt_Freq_L.Value);
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
