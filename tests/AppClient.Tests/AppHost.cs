@@ -17,7 +17,7 @@ namespace AppClient.Tests
 {
     /// <summary>
     /// Starts the program once, as Program.Main does, on a UI thread of its own, and waits until
-    /// it has found the stand-in processor and read it. Job tests drive its forms from there.
+    /// it has found the simulated processor and read it. Job tests drive its forms from there.
     /// </summary>
     static class AppHost
     {

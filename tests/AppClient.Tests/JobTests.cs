@@ -13,7 +13,7 @@ namespace AppClient.Tests
 {
     /// <summary>
     /// Each job of the program, driven through its forms as the clicks of a user drive them, and
-    /// checked on the stand-in processor or on the screen.
+    /// checked on the simulated processor or on the screen.
     /// </summary>
     [Collection("Jobs")]
     public class JobTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace AppClient.Tests
 {
     /// <summary>
-    /// DevOpt's protocol against the UsbHid stand-in, driven as FrmMain drives it: frames are
+    /// DevOpt's protocol against the simulated processor, driven as FrmMain drives it: frames are
     /// queued, the send thread sends them, the answers come back as events.
     /// </summary>
     public class ProtocolTests
