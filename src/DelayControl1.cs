@@ -469,17 +469,17 @@ namespace AppClient
         /// </summary>
         private void item_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem temItem = sender as ToolStripMenuItem;
+            ToolStripMenuItem item = sender as ToolStripMenuItem;
             bool change = false;
-            if (Unit != temItem.Name)
+            if (Unit != item.Name)
                 change = true;
-            Unit = temItem.Name;
-            txt_value.Increment = MsToOther(_stepvalue, temItem.Name);
-            txt_value.MaxValue = MsToOther(_maxvalue, temItem.Name);
-            txt_value.MinValue = MsToOther(_minValue, temItem.Name);
+            Unit = item.Name;
+            txt_value.Increment = MsToOther(_stepvalue, item.Name);
+            txt_value.MaxValue = MsToOther(_maxvalue, item.Name);
+            txt_value.MinValue = MsToOther(_minValue, item.Name);
             // Tag holds the value already formatted to Places in the chosen unit, as computed when
             // the menu was built.
-            txt_value.Value = float.Parse(temItem.Tag.ToString());
+            txt_value.Value = float.Parse(item.Tag.ToString());
             // SelectChanged is raised only when the unit really changed, not when the user
             // re-picks the current unit.
             if (change && SelectChanged != null)

@@ -93,21 +93,21 @@ namespace AppClient
                 }
                 // The snap direction follows the clamped value against the old one, so stepping
                 // down never snaps back up to where it started.
-                float val = _value;
+                float validValue;
                 if (newVal < _value)
                 {
-                    val = GetValidValue(newVal, "-");
+                    validValue = GetValidValue(newVal, "-");
                 }
                 else
                 {
-                    val = GetValidValue(newVal, "+");
+                    validValue = GetValidValue(newVal, "+");
                 }
                 // 小数位扩2位
                 string format = "0.".PadRight(this.txt_value.Places + 2, '0');
                 // The format string is "0." padded to Places+2 characters, so Places=2 gives
                 // "0.00" and the stored value keeps two decimals. Parsing it back drops digits
                 // that float steps leave behind.
-                _value = float.Parse(val.ToString(format)); ;
+                _value = float.Parse(validValue.ToString(format));
                 // _value always holds milliseconds. Only the text box shows the converted figure.
                 this.txt_value.Value = MsToOther(_value, this.txt_value.Unit);
             }

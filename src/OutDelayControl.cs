@@ -84,31 +84,31 @@ namespace AppClient {
                 return _value;
             }
             set {
-                float _newVal = _value;
+                float newVal = _value;
                 // Out-of-range input is clamped to the bounds, which are in ms, before snapping.
                 if(value < this._minValue) {//当设置的值小于最小值时重置为最小值
-                    _newVal = this._minValue;
+                    newVal = this._minValue;
                 }
                 else if(value > _maxvalue) {//当设置的值大于最大值时重置为最大值
-                    _newVal = _maxvalue;
+                    newVal = _maxvalue;
                 }
                 else {
-                    _newVal = value;
+                    newVal = value;
                 }
                 // The snap direction follows the direction of change, so repeated down or up
                 // presses keep moving instead of snapping back to the old value.
-                float v = this._value;
-                if(_newVal < _value) {
-                    v = GetValidValue(_newVal, "-");
+                float validValue;
+                if(newVal < _value) {
+                    validValue = GetValidValue(newVal, "-");
                 }
                 else {
-                    v = GetValidValue(_newVal, "+");
+                    validValue = GetValidValue(newVal, "+");
                 }
                 // Builds a format of "0." followed by one zero per decimal place, for example
                 // "0.00" for Places = 2. The stored value is rounded to what the box shows, so
                 // _value and the text agree.
                 string format = "0.".PadRight(txt_value.Places + 2, '0');
-                _value = float.Parse(v.ToString(format));
+                _value = float.Parse(validValue.ToString(format));
                 // _value is always kept in ms. The box shows it in the current unit, so it is
                 // converted on every set.
                 this.txt_value.Value = MsToOther(_value, this.txt_value.Unit);
