@@ -157,13 +157,13 @@ namespace AppClient
             }
             Eq.AllByPass = isByPass;
 
-            txt_Freq_H.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
-            hlp_Type_H.SelectedIndex = (int)dm.HpfList[_hotChn].Hlpf.Type;
+            txt_Freq_H.Value = dm.HpfList[_hotChn].Hlpf.Fc;
+            hlp_Type_H.SelectedIndex = dm.HpfList[_hotChn].Hlpf.Type;
             // Bypass 1 means the filter is off, so the button shows "OFF".
             btn_Bypass_H.Text = dm.HpfList[_hotChn].Hlpf.Bypass == 1 ? "OFF" : "ON";
 
-            txt_Freq_L.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
-            hlp_Type_L.SelectedIndex = (int)dm.LpfList[_hotChn].Hlpf.Type;
+            txt_Freq_L.Value = dm.LpfList[_hotChn].Hlpf.Fc;
+            hlp_Type_L.SelectedIndex = dm.LpfList[_hotChn].Hlpf.Type;
             btn_Bypass_L.Text = dm.LpfList[_hotChn].Hlpf.Bypass == 1 ? "OFF" : "ON";
 
             // EqhltpList is filled only by InitiForm; until then the curve's HPF/LPF slopes are
@@ -171,11 +171,11 @@ namespace AppClient
             if (EqhltpList.Count == 0) return;
             // EqhltpList holds hex strings in the same order as the filter type names, so the
             // stored Type index selects the slope code, parsed base 16 (e.g. "0C" gives 12).
-            Byte cmdtype = Convert.ToByte(EqhltpList[dm.HpfList[_hotChn].Hlpf.Type], 16);
-            Byte cmdtype2 = Convert.ToByte(EqhltpList[dm.LpfList[_hotChn].Hlpf.Type], 16);
+            Byte hpfSlope = Convert.ToByte(EqhltpList[dm.HpfList[_hotChn].Hlpf.Type], 16);
+            Byte lpfSlope = Convert.ToByte(EqhltpList[dm.LpfList[_hotChn].Hlpf.Type], 16);
 
-            Eq.SetHlp("H", (float)dm.HpfList[_hotChn].Hlpf.Fc, cmdtype, dm.HpfList[_hotChn].Hlpf.Bypass);
-            Eq.SetHlp("L", (float)dm.LpfList[_hotChn].Hlpf.Fc, cmdtype2, dm.LpfList[_hotChn].Hlpf.Bypass);
+            Eq.SetHlp("H", dm.HpfList[_hotChn].Hlpf.Fc, hpfSlope, dm.HpfList[_hotChn].Hlpf.Bypass);
+            Eq.SetHlp("L", dm.LpfList[_hotChn].Hlpf.Fc, lpfSlope, dm.LpfList[_hotChn].Hlpf.Bypass);
 
         }
 
@@ -218,7 +218,7 @@ namespace AppClient
         private void RefreshPeq(EqControl eqc, DevMess dm)
         {
             //频率 
-            eqc.FreqValue = (float)dm.PeqList[_hotChn][eqc.EqIndex].Peq.Fc;
+            eqc.FreqValue = dm.PeqList[_hotChn][eqc.EqIndex].Peq.Fc;
             eqc.GainValue = dm.PeqList[_hotChn][eqc.EqIndex].Peq.Gain;
             eqc.ByPassValue = dm.PeqList[_hotChn][eqc.EqIndex].Peq.Bypass;
             eqc.QValue = dm.PeqList[_hotChn][eqc.EqIndex].Peq.Q;
@@ -325,7 +325,7 @@ namespace AppClient
             dm.PeqList[_hotChn][eqIndex].Peq.Type = Eq.MainPeqList[eqIndex].Type;
 
             EqControl eqc = pnl_Eq.Controls["eqc_" + Eq.CurrEqIndex] as EqControl;
-            eqc.FreqValue = (float)dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Fc;
+            eqc.FreqValue = dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Fc;
             eqc.GainValue = dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Gain;
             eqc.QValue = dm.PeqList[_hotChn][Eq.CurrEqIndex].Peq.Q;
             eqc.TypeValue = dm.PeqList[_hotChn][eqIndex].Peq.Type;
@@ -382,9 +382,9 @@ namespace AppClient
             {
                 // The HPF may not pass above the LPF; the curve point is pulled back to the LPF
                 // frequency before it is stored.
-                if (Eq.MainHLpList[0].Fc > dm.LpfList[_hotChn].Hlpf.Fc) Eq.SetHlpFc("H", (float)dm.LpfList[_hotChn].Hlpf.Fc);
+                if (Eq.MainHLpList[0].Fc > dm.LpfList[_hotChn].Hlpf.Fc) Eq.SetHlpFc("H", dm.LpfList[_hotChn].Hlpf.Fc);
                 dm.HpfList[_hotChn].Hlpf.Fc = (uint)Eq.MainHLpList[0].Fc;
-                txt_Freq_H.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
+                txt_Freq_H.Value = dm.HpfList[_hotChn].Hlpf.Fc;
                 // Keeps the curve's enable state equal to the stored bypass after a drag.
                 Eq.MainHLpList[0].Bypass = dm.HpfList[_hotChn].Hlpf.Bypass;
 
@@ -392,9 +392,9 @@ namespace AppClient
             else
             {
                 // Mirror rule: the LPF may not go below the HPF frequency.
-                if (Eq.MainHLpList[1].Fc < dm.HpfList[_hotChn].Hlpf.Fc) Eq.SetHlpFc("L", (float)dm.HpfList[_hotChn].Hlpf.Fc);
+                if (Eq.MainHLpList[1].Fc < dm.HpfList[_hotChn].Hlpf.Fc) Eq.SetHlpFc("L", dm.HpfList[_hotChn].Hlpf.Fc);
                 dm.LpfList[_hotChn].Hlpf.Fc = (uint)Eq.MainHLpList[1].Fc;
-                txt_Freq_L.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
+                txt_Freq_L.Value = dm.LpfList[_hotChn].Hlpf.Fc;
                 Eq.MainHLpList[1].Bypass = dm.LpfList[_hotChn].Hlpf.Bypass;
             }
 
@@ -413,13 +413,13 @@ namespace AppClient
             if (Eq.SelectedHlpItem.HorL == "H")
             {
                 dm.HpfList[_hotChn].Hlpf.Fc = (uint)Eq.MainHLpList[0].Fc;
-                txt_Freq_H.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
+                txt_Freq_H.Value = dm.HpfList[_hotChn].Hlpf.Fc;
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
                 dm.LpfList[_hotChn].Hlpf.Fc = (uint)Eq.MainHLpList[1].Fc;
-                txt_Freq_L.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
+                txt_Freq_L.Value = dm.LpfList[_hotChn].Hlpf.Fc;
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
 
@@ -506,24 +506,24 @@ namespace AppClient
             {
                 // Typed HPF frequency is clamped to the LPF frequency so the two never cross, e.g.
                 // HPF 5000 with LPF 2000 becomes 2000.
-                if (txt_Freq_H.Value > (float)dm.LpfList[_hotChn].Hlpf.Fc)
+                if (txt_Freq_H.Value > dm.LpfList[_hotChn].Hlpf.Fc)
                 {
-                    txt_Freq_H.Value = (float)dm.LpfList[_hotChn].Hlpf.Fc;
+                    txt_Freq_H.Value = dm.LpfList[_hotChn].Hlpf.Fc;
                 }
                 // The value is stored as whole hertz.
                 dm.HpfList[_hotChn].Hlpf.Fc = Convert.ToUInt32(txt_Freq_H.Value);
-                Eq.SetHlpFc("H", (float)dm.HpfList[_hotChn].Hlpf.Fc);
+                Eq.SetHlpFc("H", dm.HpfList[_hotChn].Hlpf.Fc);
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
                 // Typed LPF frequency is raised to at least the HPF frequency.
-                if (txt_Freq_L.Value < (float)dm.HpfList[_hotChn].Hlpf.Fc)
+                if (txt_Freq_L.Value < dm.HpfList[_hotChn].Hlpf.Fc)
                 {
-                    txt_Freq_L.Value = (float)dm.HpfList[_hotChn].Hlpf.Fc;
+                    txt_Freq_L.Value = dm.HpfList[_hotChn].Hlpf.Fc;
                 }
                 dm.LpfList[_hotChn].Hlpf.Fc = Convert.ToUInt32(txt_Freq_L.Value);
-                Eq.SetHlpFc("L", (float)dm.LpfList[_hotChn].Hlpf.Fc);
+                Eq.SetHlpFc("L", dm.LpfList[_hotChn].Hlpf.Fc);
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
 
@@ -541,15 +541,15 @@ namespace AppClient
                 // The combo index is stored as the filter Type; the curve gets the matching hex
                 // slope code instead.
                 dm.HpfList[_hotChn].Hlpf.Type = (byte)hlp_Type_H.SelectedIndex;
-                byte cmdtype = Convert.ToByte(EqhltpList[dm.HpfList[_hotChn].Hlpf.Type], 16);
-                Eq.SetHlpSlope("H", cmdtype);
+                byte hpfSlope = Convert.ToByte(EqhltpList[dm.HpfList[_hotChn].Hlpf.Type], 16);
+                Eq.SetHlpSlope("H", hpfSlope);
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[_hotChn], (byte)Req.SendCmd, false);
             }
             else
             {
                 dm.LpfList[_hotChn].Hlpf.Type = (byte)hlp_Type_L.SelectedIndex;
-                Byte cmdtype = Convert.ToByte(EqhltpList[dm.LpfList[_hotChn].Hlpf.Type], 16);
-                Eq.SetHlpSlope("L", cmdtype);
+                Byte lpfSlope = Convert.ToByte(EqhltpList[dm.LpfList[_hotChn].Hlpf.Type], 16);
+                Eq.SetHlpSlope("L", lpfSlope);
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[_hotChn], (byte)Req.SendCmd, false);
             }
 
@@ -654,7 +654,7 @@ namespace AppClient
                 dm.PeqList[_hotChn][i].Peq.Bypass = Convert.ToByte(dr[0]["defvalue"].ToString());
                 eqc.ByPassValue = dm.PeqList[_hotChn][i].Peq.Bypass;
                 dm.PeqList[_hotChn][i].Peq.Fc = Convert.ToUInt32(fcArr[i]);
-                eqc.FreqValue = (float)dm.PeqList[_hotChn][i].Peq.Fc;
+                eqc.FreqValue = dm.PeqList[_hotChn][i].Peq.Fc;
                 dr = dt.Select(filter + " and parmname='Gain'");
                 dm.PeqList[_hotChn][i].Peq.Gain = float.Parse(dr[0]["defvalue"].ToString());
                 eqc.GainValue = dm.PeqList[_hotChn][i].Peq.Gain;

@@ -72,10 +72,10 @@ namespace AppClient
             }
             // Hlpf.Type indexes EqhltpList, whose entries are hex text ("1A" gives 26). InitiForm
             // must have filled the list first.
-            byte HpfType = Convert.ToByte(EqhltpList[m.HpfList[_hotChn].Hlpf.Type], 16);
-            byte LpfType = Convert.ToByte(EqhltpList[m.LpfList[_hotChn].Hlpf.Type], 16);
-            Eq.SetHlp("H", m.HpfList[_hotChn].Hlpf.Fc, HpfType, m.HpfList[_hotChn].Hlpf.Bypass);
-            Eq.SetHlp("L", m.LpfList[_hotChn].Hlpf.Fc, LpfType, m.LpfList[_hotChn].Hlpf.Bypass);
+            byte hpfSlope = Convert.ToByte(EqhltpList[m.HpfList[_hotChn].Hlpf.Type], 16);
+            byte lpfSlope = Convert.ToByte(EqhltpList[m.LpfList[_hotChn].Hlpf.Type], 16);
+            Eq.SetHlp("H", m.HpfList[_hotChn].Hlpf.Fc, hpfSlope, m.HpfList[_hotChn].Hlpf.Bypass);
+            Eq.SetHlp("L", m.LpfList[_hotChn].Hlpf.Fc, lpfSlope, m.LpfList[_hotChn].Hlpf.Bypass);
 
             hotIndex = int.Parse(_hotChn.Replace("Out", "")) + 1;
             // Reads back the key written in the first loop, so Out2 uses ColorList[2].
@@ -124,10 +124,10 @@ namespace AppClient
                 EqualizerList.Hlp[] hlps = new EqualizerList.Hlp[2];
                 hlps[1].Type = 1;
                 Eq.HLpList.Add(chnIndex, hlps);
-                byte HpfType = Convert.ToByte(EqhltpList[m.HpfList[chn].Hlpf.Type], 16);
-                byte LpfType = Convert.ToByte(EqhltpList[m.LpfList[chn].Hlpf.Type], 16);
-                Eq.SetOtherHlp(chnIndex, "H", m.HpfList[chn].Hlpf.Fc, HpfType, m.HpfList[chn].Hlpf.Bypass);
-                Eq.SetOtherHlp(chnIndex, "L", m.LpfList[chn].Hlpf.Fc, LpfType, m.LpfList[chn].Hlpf.Bypass);
+                byte hpfSlope = Convert.ToByte(EqhltpList[m.HpfList[chn].Hlpf.Type], 16);
+                byte lpfSlope = Convert.ToByte(EqhltpList[m.LpfList[chn].Hlpf.Type], 16);
+                Eq.SetOtherHlp(chnIndex, "H", m.HpfList[chn].Hlpf.Fc, hpfSlope, m.HpfList[chn].Hlpf.Bypass);
+                Eq.SetOtherHlp(chnIndex, "L", m.LpfList[chn].Hlpf.Fc, lpfSlope, m.LpfList[chn].Hlpf.Bypass);
                 EqualizerList.Peq[] peqs = new EqualizerList.Peq[m.PeqList[chn].Length];
                 Eq.PeqList.Add(chnIndex, peqs);
                 for (int j = 0; j < m.PeqList[chn].Length; j++)
