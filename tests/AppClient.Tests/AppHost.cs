@@ -185,7 +185,7 @@ namespace AppClient.Tests
         public static T Live<T>(T item) where T : DevItem
         {
             Func<DevMess, DevItem> same = m => m.ParamItems().First(i => i.ModAddr == item.ModAddr && i.Chn == item.Chn && i.Index == item.Index);
-            return (T)same(Ask(m => same(m), 5));
+            return (T)same(Ask(m => same(m), (byte)AppCommon.ReadOption.FullDevParam));
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace AppClient.Tests
         /// </summary>
         public static DevMess Presets()
         {
-            return Ask(m => new ProPresetInfoGet(), 7);
+            return Ask(m => new ProPresetInfoGet(), (byte)WRType.Ram);
         }
 
         /// <summary>

@@ -104,10 +104,10 @@ namespace AppClient.Tests
             Assert.Equal(0u, Ack(row, gain, (byte)Req.SendCmd));
 
             DevMess fresh = Fresh(row);
-            Assert.Equal(0u, Ack(row, fresh.GainList["In1"], 5));
+            Assert.Equal(0u, Ack(row, fresh.GainList["In1"], (byte)AppCommon.ReadOption.FullDevParam));
             Assert.Equal(-7.5f, fresh.GainList["In1"].Gain.Value);
             Assert.Equal(1, fresh.GainList["In1"].Gain.Phase);
-            Assert.NotEqual(0u, Ack(row, fresh.DelayList["Out3"], 5));
+            Assert.NotEqual(0u, Ack(row, fresh.DelayList["Out3"], (byte)AppCommon.ReadOption.FullDevParam));
             Assert.Equal(0f, fresh.DelayList["Out3"].Delay.Time);
         }
 
@@ -118,13 +118,13 @@ namespace AppClient.Tests
             GainItem gain = Mess(row).GainList["In0"];
             gain.Gain.Value = 0;
             gain.Gain.Mute = 0;
-            Ack(row, gain, 6);
+            Ack(row, gain, (byte)Req.SendCmd);
             float level = Meter(row, "In0");
             gain.Gain.Value = -6;
-            Ack(row, gain, 6);
+            Ack(row, gain, (byte)Req.SendCmd);
             Assert.Equal(level - 6, Meter(row, "In0"));
             gain.Gain.Mute = 1;
-            Ack(row, gain, 6);
+            Ack(row, gain, (byte)Req.SendCmd);
             Assert.True(Meter(row, "In0") <= -100);
         }
 
@@ -135,11 +135,11 @@ namespace AppClient.Tests
             DevMess mess = Mess(row);
             GainItem gain = mess.GainList["Out2"];
             gain.Gain.Value = 3;
-            Ack(row, gain, 6);
+            Ack(row, gain, (byte)Req.SendCmd);
             Ack(row, new ProPresetSave { PresetNo = 5, PresetName = "Stage".ToCharArray() }, 0x0a);
             Ack(row, new ProPresetCopy { PresetNo = 5, SaveFlag = 2 }, 0x0d);
             gain.Gain.Value = -10;
-            Ack(row, gain, 6);
+            Ack(row, gain, (byte)Req.SendCmd);
 
             Ack(row, new ProPresetLoad { LoadNo = 5 }, 0x0b);
             Ack(row, new ProPresetInfoGet(), (byte)WRType.Ram);
@@ -147,7 +147,7 @@ namespace AppClient.Tests
             Assert.Equal("Stage", mess.ArchiveNames[5]);
             Assert.Equal(5u, mess.CurrentPreset);
             DevMess fresh = Fresh(row);
-            Ack(row, fresh.GainList["Out2"], 5);
+            Ack(row, fresh.GainList["Out2"], (byte)AppCommon.ReadOption.FullDevParam);
             Assert.Equal(3f, fresh.GainList["Out2"].Gain.Value);
         }
 
@@ -165,7 +165,7 @@ namespace AppClient.Tests
             {
                 Processor.Unplug();
                 DataSend.DevFrameList[key].Enqueue(FrameBuild.OnlineTest(row));
-                FrameBuild.BuildFrame(row, Mess(row).GainList["In0"], 6, false);
+                FrameBuild.BuildFrame(row, Mess(row).GainList["In0"], (byte)Req.SendCmd, false);
                 Assert.True(lost.WaitOne(5000));
                 Assert.Equal(key, off);
                 Assert.False(Mess(row).Online);
