@@ -133,7 +133,6 @@ namespace AppClient
         /// <param name="key">数据KEY</param>
         private void DspVuRefresh(string key)
         {
-            MethodInvoker method = null;
             if (!CSysMess.IsReadVu)
                 return;
             // Invoke needs a live window handle; events arriving before the handle exists or after
@@ -142,8 +141,7 @@ namespace AppClient
                 return;
             try
             {
-                if (method == null)
-                    method = delegate
+                MethodInvoker method = delegate
                     {
                         // The device row can be removed between the receive event and this
                         // delegate running on the UI thread, so a detached or deleted row is

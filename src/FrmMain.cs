@@ -264,12 +264,10 @@ namespace AppClient
         /// </summary>
         private void Broadcast_Event(string key)
         {
-            MethodInvoker method = null;
             try
             {
                 if (!this.IsHandleCreated) return;
-                if (method == null)
-                    method = delegate()
+                MethodInvoker method = delegate()
                     {
                         this.SetState(key);
                         DevMess _mess = CSysMess.CurDevRow["mess"] as DevMess;
