@@ -211,7 +211,7 @@ namespace AppClient
                     continue;
                 var peq = ctr as EqControl;
                 // Only the row that was clicked is marked active, and all others are cleared.
-                peq.Activity = peq.Name == eqc.Name ? true : false;
+                peq.Activity = peq.Name == eqc.Name;
             }
         }
 
@@ -226,7 +226,7 @@ namespace AppClient
                 if (!(ec is EqControl))
                     continue;
                 var peq = ec as EqControl;
-                peq.Activity = peq.Name == ctr.Name ? true : false;
+                peq.Activity = peq.Name == ctr.Name;
             }
         }
         #endregion
@@ -278,7 +278,7 @@ namespace AppClient
                 if (!(ctr is EqControl))
                     continue;
                 var peq = ctr as EqControl;
-                peq.Activity = peq.Name == eqc.Name ? true : false;
+                peq.Activity = peq.Name == eqc.Name;
                 // Focusing the active row also raises its GotFocus, which sets the same activity
                 // again.
                 if (peq.Activity)

@@ -87,7 +87,6 @@ namespace AppClient
 
         public void InitiForm()
         {
-            ;
         }
         #endregion
         private void pBox_Paint(object sender, PaintEventArgs e)
