@@ -84,7 +84,7 @@ namespace AppClient {
                 return _value;
             }
             set {
-                float newVal = _value;
+                float newVal;
                 // Out-of-range input is clamped to the bounds, which are in ms, before snapping.
                 if(value < this._minValue) {//当设置的值小于最小值时重置为最小值
                     newVal = this._minValue;
